@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.UI;
+using System;
+using Object = UnityEngine.Object;
+
+/// <summary>
+/// A pool of Image components whose behaviour comes entirely from ComponentPool.
+/// </summary>
+public class ImagePool : ComponentPool<Image>
+{
+
+}
