@@ -4,9 +4,9 @@ using System;
 using Object = UnityEngine.Object;
 
 /// <summary>
-/// A pool of Image components whose behaviour comes entirely from ComponentPool.
+/// A pool of Image components whose behaviour comes entirely from HorizontalPrefabGroupBase.
 /// </summary>
-public class ImagePool : ComponentPool<Image>
+public class ImagePool : HorizontalPrefabGroupBase<Image>
 {
 
 }
