@@ -26,6 +26,7 @@ static class Program
             Engine.Step(FrameTime);
         }
 
+        PrintInspector();
         Engine.Quit();
     }
 
@@ -35,5 +36,50 @@ static class Program
         var arrayTest = new GameObject("ArrayTest").AddComponent<ArrayTest>();
         arrayTest.ArrayLength = 6;
         new GameObject("TestNative").AddComponent<TestNative>();
+
+        // The update benchmark: its test environment is made once in the editor, by its button.
+        var tester = new GameObject("CBTester").AddComponent<CBTester>();
+        tester.GOs = new[] { Prefab<TestNative>(), Prefab<TestAM>(), Prefab<TestCB>() };
+        tester.Count = 3;
+        tester.Scene = 0;
+        PressButtons(tester);
+    }
+
+    static GameObject Prefab<T>() where T : Component
+    {
+        var prefab = Engine.CreateAsset(typeof(T).Name);
+        prefab.AddComponent<T>();
+        return prefab;
+    }
+
+    /// <summary>Runs the behaviour's [Button] methods, as pressing them in the inspector does.</summary>
+    static void PressButtons(MonoBehaviour behaviour)
+    {
+        foreach (var method in behaviour.GetType().GetMethods())
+        {
+            if (method.IsDefined(typeof(ButtonAttribute), true))
+            {
+                method.Invoke(behaviour, null);
+            }
+        }
+    }
+
+    /// <summary>What the inspector shows of the benchmark when play stops.</summary>
+    static void PrintInspector()
+    {
+        var tester = UnityEngine.Object.FindObjectOfType<CBTester>();
+        Console.WriteLine("CBTester All: " + tester.All + ", AllCounter: " + tester.AllCounter + ", AllNormalized: " + tester.AllNormalized);
+        foreach (var test in tester.GetComponentsInChildren<TestNative>())
+        {
+            Console.WriteLine(test.name + " f: " + test.f);
+        }
+        foreach (var test in tester.GetComponentsInChildren<TestAM>())
+        {
+            Console.WriteLine(test.name + " f: " + test.f);
+        }
+        foreach (var test in tester.GetComponentsInChildren<TestCB>())
+        {
+            Console.WriteLine(test.name + " f: " + test.f);
+        }
     }
 }

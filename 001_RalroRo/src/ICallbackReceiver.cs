@@ -1,0 +1,7 @@
+namespace CallbackManagement
+{
+    public interface ICallbackReceiver
+    {
+        void OnCallback(int methodID, float time);
+    }
+}
