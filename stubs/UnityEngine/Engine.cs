@@ -111,6 +111,8 @@ namespace UnityEngine
             Input.pending.Clear();
             Input.BeginFrame();
             Time.Reset();
+            Graphics.blits.Clear();
+            RenderTexture.temporariesHandedOut = RenderTexture.temporariesReleased = 0;
             SceneManagement.SceneManager.Reset();
         }
     }
