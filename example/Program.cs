@@ -8,8 +8,14 @@ static class Program
 {
     const float FrameTime = 1f / 60f;
 
+    /// <summary>--offline: the device has no network.</summary>
     static void Main(string[] args)
     {
+        if (Array.IndexOf(args, "--offline") >= 0)
+        {
+            Application.internetReachability = NetworkReachability.NotReachable;
+        }
+
         SceneManager.AddScene(0, BuildScene);
         SceneManager.LoadScene(0);
         Engine.Step(FrameTime);
@@ -43,6 +49,18 @@ static class Program
         tester.Count = 3;
         tester.Scene = 0;
         PressButtons(tester);
+
+        // Analytics, with the settings the scene stores: set before the object wakes.
+        var analytics = new GameObject("GoogleAnalytics");
+        analytics.SetActive(false);
+        analytics.AddComponent<GoogleAnalyticsBehaviour>().Settings = new GoogleAnalyticsProxySettings
+        {
+            IsEnabled = true,
+            TrackingID = "UA-0000-2",
+            AppName = "RalroRo",
+            AppVersion = "1.0"
+        };
+        analytics.SetActive(true);
     }
 
     static GameObject Prefab<T>() where T : Component

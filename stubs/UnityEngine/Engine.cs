@@ -112,6 +112,7 @@ namespace UnityEngine
             Input.BeginFrame();
             Time.Reset();
             Graphics.blits.Clear();
+            WWW.requests.Clear();
             RenderTexture.temporariesHandedOut = RenderTexture.temporariesReleased = 0;
             SceneManagement.SceneManager.Reset();
         }
