@@ -765,7 +765,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       case WireType.Fixed32:
         ProtoWriter.WriteInt32(5, writer);
       break;
-      case WireType.Error:
+      case WireType.SignedVariant:
         ProtoWriter.WriteInt32(8, writer);
       break;
       default:
@@ -803,7 +803,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         WireType fixed32 = WireType.Fixed32;
       break;
       case 8:
-        WireType error = WireType.Error;
+        WireType error = WireType.SignedVariant;
       break;
       default:
         reader.ThrowEnumException(typeof (WireType), (int) num);

@@ -21,7 +21,7 @@ sealed public partial class ProtoSerializer : TypeModel
         return -1;
     }
 
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
 		// The key picks the cast, so passing a value of a different type than the one the key
 		// names throws InvalidCastException. A key outside 0..90 falls through and writes nothing.
@@ -304,7 +304,7 @@ sealed public partial class ProtoSerializer : TypeModel
 		}
 	}
 
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
 		switch (key)
 		{
@@ -1024,7 +1024,7 @@ sealed public partial class ProtoSerializer : TypeModel
 	{
 		// The field header is written before the switch, so an unlisted value throws after the
 		// header is already in the writer.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(field)
 		{
 		case CurrencyType.Invalid:
@@ -1149,7 +1149,7 @@ sealed public partial class ProtoSerializer : TypeModel
 	/// </summary>
 	static void Write(TinySettings.ChestRestrictionTypeEnum field, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(field)
 		{
 		case TinySettings.ChestRestrictionTypeEnum.None:

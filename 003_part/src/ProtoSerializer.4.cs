@@ -1,3 +1,4 @@
+using ProtoBuf;
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 
-public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one TestClass message from the reader into obj and returns it. obj may be null on
@@ -12,7 +12,7 @@ public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
     // This is declared outside the loop so it can hold the mapped enum value before assignment.
     // Each occurrence of field 1 overwrites it, so the last occurrence in the stream wins.
-    global::WireType tmpFieldWireType = default(global::WireType);
+    global::ProtoBuf.WireType tmpFieldWireType = default(global::ProtoBuf.WireType);
 
         int num;
         // ReadFieldHeader returns 0 at the end of the current sub-item or stream, which ends the
@@ -34,15 +34,15 @@ public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     enumVal = reader.ReadInt32();
                     switch(enumVal)
                     {
-                        case (int)global::WireType.None: tmpFieldWireType = global::WireType.None; break;
-                        case (int)global::WireType.Variant: tmpFieldWireType = global::WireType.Variant; break;
-                        case (int)global::WireType.Fixed64: tmpFieldWireType = global::WireType.Fixed64; break;
-                        case (int)global::WireType.String: tmpFieldWireType = global::WireType.String; break;
-                        case (int)global::WireType.StartGroup: tmpFieldWireType = global::WireType.StartGroup; break;
-                        case (int)global::WireType.EndGroup: tmpFieldWireType = global::WireType.EndGroup; break;
-                        case (int)global::WireType.Fixed32: tmpFieldWireType = global::WireType.Fixed32; break;
-                        case (int)global::WireType.SGroup: tmpFieldWireType = global::WireType.SGroup; break;
-                        default: reader.ThrowEnumException(typeof(global::WireType), enumVal); break;
+                        case (int)global::ProtoBuf.WireType.None: tmpFieldWireType = global::ProtoBuf.WireType.None; break;
+                        case (int)global::ProtoBuf.WireType.Variant: tmpFieldWireType = global::ProtoBuf.WireType.Variant; break;
+                        case (int)global::ProtoBuf.WireType.Fixed64: tmpFieldWireType = global::ProtoBuf.WireType.Fixed64; break;
+                        case (int)global::ProtoBuf.WireType.String: tmpFieldWireType = global::ProtoBuf.WireType.String; break;
+                        case (int)global::ProtoBuf.WireType.StartGroup: tmpFieldWireType = global::ProtoBuf.WireType.StartGroup; break;
+                        case (int)global::ProtoBuf.WireType.EndGroup: tmpFieldWireType = global::ProtoBuf.WireType.EndGroup; break;
+                        case (int)global::ProtoBuf.WireType.Fixed32: tmpFieldWireType = global::ProtoBuf.WireType.Fixed32; break;
+                        case (int)global::ProtoBuf.WireType.SignedVariant: tmpFieldWireType = global::ProtoBuf.WireType.SignedVariant; break;
+                        default: reader.ThrowEnumException(typeof(global::ProtoBuf.WireType), enumVal); break;
                     }
                     // The mapped value is stored only after the switch succeeds. When the number
                     // is rejected, the exception leaves EnemyType unchanged.
@@ -510,20 +510,20 @@ public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 case 23:
                     if(object.ReferenceEquals(obj, null)) { obj = new global::RalroRo.TestClass(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
-                    System.Collections.Generic.Dictionary<global::WireType, global::WireType> x50 = obj.DictionaryEnumEnum;
-                    System.Collections.Generic.Dictionary<global::WireType, global::WireType> Value_DictionaryEnumEnum = x50;
+                    System.Collections.Generic.Dictionary<global::ProtoBuf.WireType, global::ProtoBuf.WireType> x50 = obj.DictionaryEnumEnum;
+                    System.Collections.Generic.Dictionary<global::ProtoBuf.WireType, global::ProtoBuf.WireType> Value_DictionaryEnumEnum = x50;
                     if(object.ReferenceEquals(x50, null))
                     {
-                        x50 = new System.Collections.Generic.Dictionary<global::WireType, global::WireType>();
+                        x50 = new System.Collections.Generic.Dictionary<global::ProtoBuf.WireType, global::ProtoBuf.WireType>();
                     }
                     enumVal = reader.FieldNumber;
                     do {
                         var token50 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Enum keys and values are read by the KeyValuePair overload for this enum
                         // pair. Each entry starts from a default pair.
-                        var kv50 = Read(default(System.Collections.Generic.KeyValuePair<global::WireType, global::WireType>), reader);
+                        var kv50 = Read(default(System.Collections.Generic.KeyValuePair<global::ProtoBuf.WireType, global::ProtoBuf.WireType>), reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token50, reader);
-                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<global::WireType, global::WireType>>)x50).Add(kv50);
+                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<global::ProtoBuf.WireType, global::ProtoBuf.WireType>>)x50).Add(kv50);
                     } while (reader.TryReadFieldHeader(enumVal));
                     Value_DictionaryEnumEnum = object.ReferenceEquals(Value_DictionaryEnumEnum, x50) ? null : x50;
                     if (Value_DictionaryEnumEnum != null) obj.DictionaryEnumEnum = Value_DictionaryEnumEnum;

@@ -49,7 +49,7 @@ using ProtoBuf.Meta;
             // default for IntField. A payload with all defaults on the base type is empty.
             if(num0 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num0, dest);
             }
 
@@ -713,14 +713,14 @@ using ProtoBuf.Meta;
             int num0 = actual.ShootTypeInternal;
             if(num0 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num0, dest);
             }
 
             int num1 = actual.ManufactureTypeInternal;
             if(num1 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num1, dest);
             }
 
@@ -734,35 +734,35 @@ using ProtoBuf.Meta;
             int num2 = actual.ProductionDuration;
             if(num2 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
 
             int num3 = actual.ProductionQuantity;
             if(num3 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
 
             int num4 = actual.Day;
             if(num4 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num4, dest);
             }
 
             int num5 = actual.LevelRequired;
             if(num5 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num5, dest);
             }
 
             int num6 = actual.XPRequired;
             if(num6 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num6, dest);
             }
 
@@ -810,7 +810,7 @@ using ProtoBuf.Meta;
             int num7 = actual.ParticleDamage;
             if(num7 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num7, dest);
             }
 

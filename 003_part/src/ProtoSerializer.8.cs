@@ -49,7 +49,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						values.Add(reader.ReadInt32());
 					}
@@ -98,7 +98,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						values.Add(reader.ReadInt32());
 					}
@@ -141,7 +141,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						values.Add(reader.ReadInt32());
 					}
@@ -184,7 +184,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						values.Add(reader.ReadInt32());
 					}
@@ -491,17 +491,17 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (___instance.Equipped)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(___instance.Equipped, writer);
 		}
 		if (___instance.Bought)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(___instance.Bought, writer);
 		}
 		if (___instance.Seen)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(___instance.Seen, writer);
 		}
 	}
@@ -579,29 +579,29 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (___instance.InternalType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.InternalType, writer);
 		}
 		if (___instance.Quantity != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.Quantity, writer);
 		}
 		if (___instance.Seen)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(___instance.Seen, writer);
 		}
 		// EndTick and Duration use field numbers 1001 and 1002. These must stay unchanged and
 		// distinct from 1 to 3 for saved records to keep reading back correctly.
 		if (___instance.EndTick != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1001, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1001, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(___instance.EndTick, writer);
 		}
 		if (___instance.Duration != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1002, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1002, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(___instance.Duration, writer);
 		}
 	}
@@ -707,42 +707,42 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (___instance.UnlockOrder != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.UnlockOrder, writer);
 		}
 		if (___instance.OverridePath != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.OverridePath, writer);
 		}
 		if (___instance.MaxNumberOnScreen != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.MaxNumberOnScreen, writer);
 		}
 		if (___instance.RestrictPaths)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(___instance.RestrictPaths, writer);
 		}
 		if (___instance.RestrictSpawn)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(___instance.RestrictSpawn, writer);
 		}
 		if (___instance.RestrictUniqueSpawn)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(___instance.RestrictUniqueSpawn, writer);
 		}
 		if (___instance.Unique)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(___instance.Unique, writer);
 		}
 		if (___instance.Throwing)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(___instance.Throwing, writer);
 		}
 		LevelReward reward = ___instance.Reward;
@@ -755,7 +755,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (___instance.KillTypeInternal != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.KillTypeInternal, writer);
 		}
 		// Color is a struct and has no null or default check, so field 12 is written even when all
@@ -768,52 +768,52 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.EndSubItem(token3, writer);
 		if (___instance.HP != 0)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.HP, writer);
 		}
 		if (___instance.HeadDMG != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.HeadDMG, writer);
 		}
 		if (___instance.ChestDMG != 0)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.ChestDMG, writer);
 		}
 		if (___instance.LegDMG != 0)
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.LegDMG, writer);
 		}
 		if (___instance.HeadShieldHP != 0)
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.HeadShieldHP, writer);
 		}
 		if (___instance.HeadShieldDMG != 0)
 		{
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.HeadShieldDMG, writer);
 		}
 		if (___instance.ChestShieldHP != 0)
 		{
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.ChestShieldHP, writer);
 		}
 		if (___instance.ChestShieldDMG != 0)
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.ChestShieldDMG, writer);
 		}
 		if (___instance.ShieldHP != 0)
 		{
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.ShieldHP, writer);
 		}
 		if (___instance.ShieldDMG != 0)
 		{
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(___instance.ShieldDMG, writer);
 		}
 		// Float fields use Fixed32 and are compared to exactly 0f. A negative zero also compares

@@ -1,4 +1,5 @@
 using RalroRo;
+using ProtoBuf;
 using System;
 using ProtoBuf.Meta;
 

@@ -1,0 +1,5 @@
+[ProtoBuf.ProtoContract()]
+[ProtoBuf.ProtoInclude(1, typeof(LevelStat))]
+public class BaseStat
+{
+}

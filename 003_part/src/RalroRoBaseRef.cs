@@ -1,0 +1,7 @@
+[ProtoBuf.ProtoContract()]
+[ProtoBuf.ProtoInclude(2, typeof(RalroRoSpriteRef))]
+public class RalroRoBaseRef : EditorFileReference
+{
+	[ProtoBuf.ProtoMember(1)]
+	public string ResolverGUID;
+}

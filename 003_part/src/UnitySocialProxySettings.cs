@@ -1,0 +1,4 @@
+[ProtoBuf.ProtoContract()]
+public class UnitySocialProxySettings : ProxySettingsBase<UnitySocialProxySettings>
+{
+}
