@@ -17,22 +17,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<WireType, WireType> Read(KeyValuePair<WireType, WireType> item, ProtoReader reader)
   {
-    WireType key = item.Key;
-    WireType value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = Read(key, reader);
-        break;
-        case 2:
-          value = Read(value, reader);
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<WireType, WireType>(key, value);
+    return ReadPair<WireType, WireType>(item, reader, Read, Read);
   }
 
   private static void Write(KeyValuePair<int, TestClassInner> obj, ProtoWriter writer)
@@ -43,22 +28,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<int, TestClassInner> Read(KeyValuePair<int, TestClassInner> item, ProtoReader reader)
   {
-    int key = item.Key;
-    TestClassInner value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = reader.ReadInt32();
-        break;
-        case 2:
-          value = ReadInner(value, reader);
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<int, TestClassInner>(key, value);
+    return ReadPair<int, TestClassInner>(item, reader, (k, r) => r.ReadInt32(), ReadInner);
   }
 
   private static void Write(KeyValuePair<TestClassInner, TestClassInner> obj, ProtoWriter writer)
@@ -69,22 +39,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<TestClassInner, TestClassInner> Read(KeyValuePair<TestClassInner, TestClassInner> item, ProtoReader reader)
   {
-    TestClassInner key = item.Key;
-    TestClassInner value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = ReadInner(key, reader);
-        break;
-        case 2:
-          value = ReadInner(value, reader);
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<TestClassInner, TestClassInner>(key, value);
+    return ReadPair<TestClassInner, TestClassInner>(item, reader, ReadInner, ReadInner);
   }
 
   private static void Write(KeyValuePair<int, int[]> obj, ProtoWriter writer)
@@ -95,22 +50,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<int, int[]> Read(KeyValuePair<int, int[]> item, ProtoReader reader)
   {
-    int key = item.Key;
-    int[] value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = reader.ReadInt32();
-        break;
-        case 2:
-          value = Append(value, ReadInts(new List<int>(), reader));
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<int, int[]>(key, value);
+    return ReadPair<int, int[]>(item, reader, (k, r) => r.ReadInt32(), (v, r) => Append(v, ReadInts(new List<int>(), r)));
   }
 
   private static void Write(KeyValuePair<int, List<int>> obj, ProtoWriter writer)
@@ -121,22 +61,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<int, List<int>> Read(KeyValuePair<int, List<int>> item, ProtoReader reader)
   {
-    int key = item.Key;
-    List<int> value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = reader.ReadInt32();
-        break;
-        case 2:
-          value = ReadInts(value ?? new List<int>(), reader);
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<int, List<int>>(key, value);
+    return ReadPair<int, List<int>>(item, reader, (k, r) => r.ReadInt32(), (v, r) => ReadInts(v ?? new List<int>(), r));
   }
 
   private static void Write(KeyValuePair<int, HashSet<int>> obj, ProtoWriter writer)
@@ -147,22 +72,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<int, HashSet<int>> Read(KeyValuePair<int, HashSet<int>> item, ProtoReader reader)
   {
-    int key = item.Key;
-    HashSet<int> value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = reader.ReadInt32();
-        break;
-        case 2:
-          value = ReadInts(value ?? new HashSet<int>(), reader);
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<int, HashSet<int>>(key, value);
+    return ReadPair<int, HashSet<int>>(item, reader, (k, r) => r.ReadInt32(), (v, r) => ReadInts(v ?? new HashSet<int>(), r));
   }
 
   private static void Write(KeyValuePair<string, int[]> obj, ProtoWriter writer)
@@ -173,22 +83,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<string, int[]> Read(KeyValuePair<string, int[]> item, ProtoReader reader)
   {
-    string key = item.Key;
-    int[] value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = reader.ReadString() ?? key;
-        break;
-        case 2:
-          value = Append(value, ReadInts(new List<int>(), reader));
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<string, int[]>(key, value);
+    return ReadPair<string, int[]>(item, reader, (k, r) => r.ReadString() ?? k, (v, r) => Append(v, ReadInts(new List<int>(), r)));
   }
 
   private static void Write(KeyValuePair<string, List<int>> obj, ProtoWriter writer)
@@ -199,22 +94,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<string, List<int>> Read(KeyValuePair<string, List<int>> item, ProtoReader reader)
   {
-    string key = item.Key;
-    List<int> value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = reader.ReadString() ?? key;
-        break;
-        case 2:
-          value = ReadInts(value ?? new List<int>(), reader);
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<string, List<int>>(key, value);
+    return ReadPair<string, List<int>>(item, reader, (k, r) => r.ReadString() ?? k, (v, r) => ReadInts(v ?? new List<int>(), r));
   }
 
   private static void Write(KeyValuePair<string, HashSet<int>> obj, ProtoWriter writer)
@@ -225,22 +105,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<string, HashSet<int>> Read(KeyValuePair<string, HashSet<int>> item, ProtoReader reader)
   {
-    string key = item.Key;
-    HashSet<int> value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = reader.ReadString() ?? key;
-        break;
-        case 2:
-          value = ReadInts(value ?? new HashSet<int>(), reader);
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<string, HashSet<int>>(key, value);
+    return ReadPair<string, HashSet<int>>(item, reader, (k, r) => r.ReadString() ?? k, (v, r) => ReadInts(v ?? new HashSet<int>(), r));
   }
 
   private static void Write(KeyValuePair<TestClassInner, TestClassInner[]> obj, ProtoWriter writer)
@@ -251,22 +116,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<TestClassInner, TestClassInner[]> Read(KeyValuePair<TestClassInner, TestClassInner[]> item, ProtoReader reader)
   {
-    TestClassInner key = item.Key;
-    TestClassInner[] value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = ReadInner(key, reader);
-        break;
-        case 2:
-          value = Append(value, ReadInners(new List<TestClassInner>(), reader));
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<TestClassInner, TestClassInner[]>(key, value);
+    return ReadPair<TestClassInner, TestClassInner[]>(item, reader, ReadInner, (v, r) => Append(v, ReadInners(new List<TestClassInner>(), r)));
   }
 
   private static void Write(KeyValuePair<TestClassInner, List<TestClassInner>> obj, ProtoWriter writer)
@@ -277,28 +127,37 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static KeyValuePair<TestClassInner, List<TestClassInner>> Read(KeyValuePair<TestClassInner, List<TestClassInner>> item, ProtoReader reader)
   {
-    TestClassInner key = item.Key;
-    List<TestClassInner> value = item.Value;
-    while(reader.ReadFieldHeader() > 0)
-      switch(reader.FieldNumber)
-      {
-        case 1:
-          key = ReadInner(key, reader);
-        break;
-        case 2:
-          value = ReadInners(value ?? new List<TestClassInner>(), reader);
-        break;
-        default:
-          reader.SkipField();
-        break;
-      }
-    return new KeyValuePair<TestClassInner, List<TestClassInner>>(key, value);
+    return ReadPair<TestClassInner, List<TestClassInner>>(item, reader, ReadInner, (v, r) => ReadInners(v ?? new List<TestClassInner>(), r));
   }
 
   private static void Write(KeyValuePair<TestClassInner, HashSet<TestClassInner>> obj, ProtoWriter writer)
   {
     WriteInner(1, obj.Key, writer);
     WriteInners(obj.Value, writer);
+  }
+
+  /// <summary>
+  /// The incoming pair seeds the result; a field absent from the data keeps its part, and unknown
+  /// fields are skipped.
+  /// </summary>
+  private static KeyValuePair<TKey, TValue> ReadPair<TKey, TValue>(KeyValuePair<TKey, TValue> item, ProtoReader reader, System.Func<TKey, ProtoReader, TKey> readKey, System.Func<TValue, ProtoReader, TValue> readValue)
+  {
+    TKey key = item.Key;
+    TValue value = item.Value;
+    while(reader.ReadFieldHeader() > 0)
+      switch(reader.FieldNumber)
+      {
+        case 1:
+          key = readKey(key, reader);
+        break;
+        case 2:
+          value = readValue(value, reader);
+        break;
+        default:
+          reader.SkipField();
+        break;
+      }
+    return new KeyValuePair<TKey, TValue>(key, value);
   }
 
   /// <summary>

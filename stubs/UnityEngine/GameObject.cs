@@ -11,10 +11,6 @@ namespace UnityEngine
         internal bool persistent;
         bool m_Active = true;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name) : this(name, false)
         {
         }
@@ -106,20 +102,10 @@ namespace UnityEngine
             return result.ToArray();
         }
 
-        public T[] GetComponents<T>()
-        {
-            return Cast<T>(GetComponents(typeof(T)));
-        }
-
         public Component GetComponentInChildren(Type type)
         {
             var all = GetComponentsInChildren(type, false);
             return all.Length > 0 ? all[0] : null;
-        }
-
-        public T GetComponentInChildren<T>()
-        {
-            return (T)(object)GetComponentInChildren(typeof(T));
         }
 
         /// <summary>Depth first, this object first; inactive objects only when includeInactive.</summary>

@@ -34,23 +34,18 @@ namespace UnityEngine
         public static float deltaTime { get; private set; }
         public static float unscaledDeltaTime { get; private set; }
         public static float time { get; private set; }
-        public static float unscaledTime { get; private set; }
-        public static int frameCount { get; private set; }
         public static float timeScale { get; set; } = 1f;
 
         internal static void Advance(float dt)
         {
             unscaledDeltaTime = dt;
             deltaTime = dt * timeScale;
-            unscaledTime += dt;
             time += deltaTime;
-            frameCount++;
         }
 
         internal static void Reset()
         {
-            deltaTime = unscaledDeltaTime = time = unscaledTime = 0f;
-            frameCount = 0;
+            deltaTime = unscaledDeltaTime = time = 0f;
             timeScale = 1f;
         }
     }
@@ -76,11 +71,6 @@ namespace UnityEngine
         public static void Log(object message)
         {
             Application.Emit(message, LogType.Log);
-        }
-
-        public static void LogWarning(object message)
-        {
-            Application.Emit(message, LogType.Warning);
         }
 
         public static void LogError(object message)

@@ -67,15 +67,7 @@ namespace UnityEngine
         /// </summary>
         public static Object Instantiate(Object original)
         {
-            var root = original is Component c ? c.gameObject : original as GameObject;
-            if (root == null)
-            {
-                var copy = (Object)Activator.CreateInstance(original.GetType(), true);
-                CopyFields(original, copy, new Dictionary<Object, Object>());
-                copy.name = original.name + "(Clone)";
-                return copy;
-            }
-
+            var root = original is Component c ? c.gameObject : (GameObject)original;
             var map = new Dictionary<Object, Object>();
             var clone = root.CloneShell(null, map);
             clone.name = root.name + "(Clone)";

@@ -103,13 +103,6 @@ namespace UnityEngine
         {
             vectors[nameID] = value;
         }
-
-        public Vector4 GetVector(int nameID)
-        {
-            Vector4 value;
-            vectors.TryGetValue(nameID, out value);
-            return value;
-        }
     }
 
     /// <summary>Stand-in only: one Graphics.Blit, with the material's vectors as they were then.</summary>

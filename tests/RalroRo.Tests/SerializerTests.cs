@@ -80,7 +80,7 @@ namespace RalroRo.Tests
                 {
                     foreach (var field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
-                        if (!field.IsNotSerialized)
+                        if (!field.IsDefined(typeof(NonSerializedAttribute), false))
                         {
                             field.SetValue(made, Make(field.FieldType, field.GetValue(made)));
                         }
