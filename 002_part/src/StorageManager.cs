@@ -20,6 +20,8 @@ public static class StorageManager
 		TypeInfoResolver = new DefaultJsonTypeInfoResolver { Modifiers = { HonourAttributes } }
 	};
 
+	static readonly JsonSerializerOptions indentedOptions = new JsonSerializerOptions(options) { WriteIndented = true };
+
 	static string PathOf<T>()
 	{
 		return Path.Combine(Application.persistentDataPath, typeof(T).Name + ".json");
@@ -41,7 +43,7 @@ public static class StorageManager
 	public static void Save<T>(bool indented) where T : new()
 	{
 		Directory.CreateDirectory(Application.persistentDataPath);
-		File.WriteAllText(PathOf<T>(), JsonSerializer.Serialize(Data<T>(), new JsonSerializerOptions(options) { WriteIndented = indented }));
+		File.WriteAllText(PathOf<T>(), JsonSerializer.Serialize(Data<T>(), indented ? indentedOptions : options));
 	}
 
 	static void HonourAttributes(JsonTypeInfo info)
