@@ -48,11 +48,12 @@ namespace RalroRo
         [Button]
         public void CreateTestEnvironment()
         {
-            // The result includes this object's own transform, which is skipped below.
+            // The result includes this object's own transform, and children already destroyed
+            // with their parent; both are skipped below.
             var gos = GetComponentsInChildren<Transform>();
             foreach (var go in gos)
             {
-                if (go != transform)
+                if (go != null && go != transform)
                 {
                     DestroyImmediate(go.gameObject);
                 }

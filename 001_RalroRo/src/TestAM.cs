@@ -29,7 +29,7 @@ namespace RalroRo
             UpdateToken = ActionManager.OnUpdate(UpdateAction, this);
         }
 
-        void Start()
+        void OnEnable()
         {
             UpdateToken = ActionManager.OnUpdate(UpdateAction, this);
         }

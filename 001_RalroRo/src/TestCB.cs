@@ -12,9 +12,9 @@ namespace RalroRo
 
         public float f;
 
-        private void Awake()
+        private void OnEnable()
         {
-            // Registering in Awake starts the callbacks before Start.
+            // Registering in OnEnable starts the callbacks before Start, and again on each enable.
             UpdateToken = CallbackManager.OnUpdate(this);
         }
 

@@ -280,7 +280,7 @@ public static class GoogleAnalytics
 	
 	/// <summary>
 	/// Same event as LogEvent, but sent as a UTF-8 POST body to the collect endpoint. Offline
-	/// entries go into the same queue as GET URLs, and Dispatch later sends them as GET requests.
+	/// entries go into the same queue as full GET URLs, and Dispatch later sends them as GET requests.
 	/// </summary>
 	public static void LogEventPost(string category, string action, string label = null, string value = null)
 	{
@@ -321,7 +321,7 @@ public static class GoogleAnalytics
 		}
 		else
 		{
-			Interface.Holder.Entries.Add(new AnalyticsEntry() { RequestTime  = DateTime.UtcNow.Ticks, URL = url });
+			Interface.Holder.Entries.Add(new AnalyticsEntry() { RequestTime  = DateTime.UtcNow.Ticks, URL = AnalyticsURL + url });
 		}
 	}
 	

@@ -206,7 +206,7 @@ public static class HierarchyResolver
 				}
 				else
 				{
-					newList.Add(System.Convert.ChangeType(res,singleType));
+					newList.Add(res);
 				}
 			}
 

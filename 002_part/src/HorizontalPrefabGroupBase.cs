@@ -3,8 +3,8 @@ using UnityEngine.UI;
 using System.Collections.Generic;
 
 /// <summary>
-/// Pool of UI items that are clones of Prefab under Prefab's parent. Items already under that
-/// parent, Prefab included, are adopted on Awake.
+/// Pool of UI items that are clones of Prefab under Prefab's parent. Items already directly under
+/// that parent, Prefab included, are adopted on Awake.
 /// </summary>
 public class HorizontalPrefabGroupBase<T> : MonoBehaviour where T : Component
 {
@@ -24,6 +24,7 @@ public class HorizontalPrefabGroupBase<T> : MonoBehaviour where T : Component
 	public void Awake()
 	{
 		Container.AddRange(Prefab.transform.parent.GetComponentsInChildren<T>(true));
+		Container.RemoveAll(item => item.transform.parent != Prefab.transform.parent);
 		
 		currentCapacity = Container.Count;
 		OnAwake();
@@ -53,9 +54,9 @@ public class HorizontalPrefabGroupBase<T> : MonoBehaviour where T : Component
 				if (Container.Count == i)
 				{
 					var t = (GameObject.Instantiate(Prefab) as GameObject).GetComponent<T>();
-					t.transform.position = Prefab.transform.position;
-					// The false argument keeps local values, so the clone's position is
-					// effectively copied from the prefab's local offset.
+					t.transform.localPosition = Prefab.transform.localPosition;
+					// The false argument keeps local values, so the clone gets the prefab's local
+					// offset.
 					t.transform.SetParent(Prefab.transform.parent, false);
 					Container.Add(t);
 				}

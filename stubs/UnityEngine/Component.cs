@@ -7,7 +7,21 @@ namespace UnityEngine
 {
     public class Component : Object
     {
-        public GameObject gameObject { get; internal set; }
+        internal GameObject m_GameObject;
+
+        /// <summary>As in Unity, a destroyed component throws when asked for its object.</summary>
+        public GameObject gameObject
+        {
+            get
+            {
+                if (destroyed)
+                {
+                    throw new MissingReferenceException("The object of type '" + GetType().Name + "' has been destroyed but you are still trying to access it.");
+                }
+                return m_GameObject;
+            }
+            internal set { m_GameObject = value; }
+        }
 
         public Transform transform
         {
@@ -33,6 +47,13 @@ namespace UnityEngine
         public T[] GetComponentsInChildren<T>(bool includeInactive = false)
         {
             return gameObject.GetComponentsInChildren<T>(includeInactive);
+        }
+    }
+
+    public class MissingReferenceException : Exception
+    {
+        public MissingReferenceException(string message) : base(message)
+        {
         }
     }
 

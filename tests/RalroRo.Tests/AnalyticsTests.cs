@@ -76,10 +76,11 @@ namespace RalroRo.Tests
             Application.internetReachability = NetworkReachability.NotReachable;
             Wake();
             GoogleAnalytics.LogScreen("Shop");
+            GoogleAnalytics.LogEventPost("Shop", "Buy");
             Engine.Quit();
             Assert.Empty(WWW.requests);
             var holder = StorageManager.Data<AnalyticsHolder>();
-            Assert.Equal(new[] { Base + "t=screenview&cd=Shop", Base + "t=event&ec=Session&ea=Stop" }, holder.Entries.Select(e => e.URL));
+            Assert.Equal(new[] { Base + "t=screenview&cd=Shop", Base + "t=event&ec=Shop&ea=Buy", Base + "t=event&ec=Session&ea=Stop" }, holder.Entries.Select(e => e.URL));
 
             // The next start reads the queue from the device's storage, two days later for the first hit.
             var restart = Directory.CreateTempSubdirectory().FullName;
@@ -90,10 +91,11 @@ namespace RalroRo.Tests
             var behaviour = Wake();
 
             var sent = Sent();
-            Assert.Equal(2, sent.Length);
+            Assert.Equal(3, sent.Length);
             Assert.Equal(Base + "t=screenview&cd=Shop&qt=100800000", sent[0]);
-            Assert.StartsWith(Base + "t=event&ec=Session&ea=Stop&qt=", sent[1]);
-            Assert.InRange(long.Parse(sent[1].Substring(sent[1].LastIndexOf('=') + 1)), 0, 100800000 - 1);
+            Assert.StartsWith(Base + "t=event&ec=Shop&ea=Buy&qt=", sent[1]);
+            Assert.StartsWith(Base + "t=event&ec=Session&ea=Stop&qt=", sent[2]);
+            Assert.InRange(long.Parse(sent[2].Substring(sent[2].LastIndexOf('=') + 1)), 0, 100800000 - 1);
             Assert.Empty(behaviour.Holder.Entries);
         }
 

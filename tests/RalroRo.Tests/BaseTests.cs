@@ -60,6 +60,9 @@ namespace RalroRo.Tests
 
             [HierarchyResolve(SearchType = HierarchySerachTypeEnum.GetComponentsInParent, FilterType = HierarchyFilterTypeEnum.None)]
             public Transform[] Parents;
+
+            [HierarchyResolve(SearchType = HierarchySerachTypeEnum.GetComponentsInChildren, FilterType = HierarchyFilterTypeEnum.None)]
+            public List<Graphic> Graphics;
         }
 
         static GameObject Child(GameObject parent, string name)
@@ -86,6 +89,7 @@ namespace RalroRo.Tests
             Assert.Same(button, target.Button);
             Assert.Equal(new[] { bigIcon }, target.AllOf);
             Assert.Equal(new[] { bigIcon, smallIcon, big }, target.AnyOf);
+            Assert.Equal(new Graphic[] { bigIcon, smallIcon, big }, target.Graphics);
             Assert.Empty(Errors);
 
             var leaf = new Target();
@@ -100,19 +104,29 @@ namespace RalroRo.Tests
         [Fact]
         public void CapacityClonesThePrefabAndHidesTheRest()
         {
+            // The row's own image and the item's icon are no items.
             var row = new GameObject("Row");
+            row.AddComponent<Image>();
+            row.transform.position = new Vector3(100f, 50f, 0f);
             var prefab = new GameObject("Item");
             prefab.AddComponent<Image>();
             prefab.transform.SetParent(row.transform, false);
+            prefab.transform.localPosition = new Vector3(10f, 0f, 0f);
+            var icon = new GameObject("Icon");
+            icon.AddComponent<Image>();
+            icon.transform.SetParent(prefab.transform, false);
             var pool = new GameObject("Pool").AddComponent<ImagePool>();
             pool.Prefab = prefab;
             pool.Awake();
+            Assert.True(row.activeSelf);
             Assert.False(prefab.activeSelf);
+            Assert.True(icon.activeSelf);
 
             pool.Capacity = 3;
             Assert.Equal(3, row.transform.childCount);
             Assert.All(row.GetComponentsInChildren<Image>(), image => Assert.True(image.gameObject.activeSelf));
             Assert.Same(row.transform, pool[2].transform.parent);
+            Assert.Equal(prefab.transform.localPosition, pool[2].transform.localPosition);
 
             pool.Capacity = 1;
             Assert.True(pool[0].gameObject.activeSelf);

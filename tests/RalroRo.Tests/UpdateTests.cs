@@ -83,6 +83,21 @@ namespace RalroRo.Tests
         }
 
         [Fact]
+        public void CreatingTheEnvironmentAgainReplacesObjectsThatHaveChildren()
+        {
+            var prefab = Prefab<TestNative>();
+            Engine.CreateAsset("Child").transform.SetParent(prefab.transform, false);
+            var tester = new GameObject("CBTester").AddComponent<CBTester>();
+            tester.GOs = new[] { prefab };
+            tester.Count = 2;
+            tester.CreateTestEnvironment();
+            tester.CreateTestEnvironment();
+
+            Assert.Equal(2, tester.transform.childCount);
+            Assert.Equal(5, tester.GetComponentsInChildren<Transform>().Length);
+        }
+
+        [Fact]
         public void CBTesterStopsCountingAfterAThousandFrames()
         {
             var tester = new GameObject("CBTester").AddComponent<CBTester>();
