@@ -5,90 +5,90 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// created lazily on the first field, so an empty message still returns a fresh object. Unknown
     /// field numbers are skipped so newer data stays readable.
     /// </summary>
-    private static RalroRoBundleManifestSpriteEntry Read(RalroRoBundleManifestSpriteEntry a, ProtoBuf.ProtoReader b) {
+    private static RalroRoBundleManifestSpriteEntry Read(RalroRoBundleManifestSpriteEntry obj, ProtoBuf.ProtoReader reader) {
       UnityEngine.SpriteMeshType meshType = default(UnityEngine.SpriteMeshType);
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
         case 10:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleManifestSpriteEntry ralroRoBundleManifestSpriteEntry = new RalroRoBundleManifestSpriteEntry();
             // The new instance is registered with the reader before any nested read, so reference
             // tracking sees it.
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry, b);
-            a = ralroRoBundleManifestSpriteEntry;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry, reader);
+            obj = ralroRoBundleManifestSpriteEntry;
           }
           // The current rect is passed in as the starting value, so the nested read merges into
           // it. Fields missing from the sub-message keep the existing values.
-          UnityEngine.Rect rect = a.rect;
+          UnityEngine.Rect rect = obj.rect;
           // StartSubItem and EndSubItem must bracket the nested read so the reader stops at the
           // sub-message length and resumes the outer loop correctly.
-          ProtoBuf.SubItemToken token14 = ProtoBuf.ProtoReader.StartSubItem(b);
-          UnityEngine.Rect num3 = Read(rect, b);
-          ProtoBuf.ProtoReader.EndSubItem(token14, b);
+          ProtoBuf.SubItemToken token14 = ProtoBuf.ProtoReader.StartSubItem(reader);
+          UnityEngine.Rect num3 = Read(rect, reader);
+          ProtoBuf.ProtoReader.EndSubItem(token14, reader);
           UnityEngine.Rect rect2 = num3;
-          a.rect = rect2;
+          obj.rect = rect2;
           break;
         case 15:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleManifestSpriteEntry ralroRoBundleManifestSpriteEntry2 = new RalroRoBundleManifestSpriteEntry();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry2, b);
-            a = ralroRoBundleManifestSpriteEntry2;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry2, reader);
+            obj = ralroRoBundleManifestSpriteEntry2;
           }
-          UnityEngine.Rect textureRect = a.textureRect;
-          ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-          UnityEngine.Rect num4 = Read(textureRect, b);
-          ProtoBuf.ProtoReader.EndSubItem(token2, b);
+          UnityEngine.Rect textureRect = obj.textureRect;
+          ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+          UnityEngine.Rect num4 = Read(textureRect, reader);
+          ProtoBuf.ProtoReader.EndSubItem(token2, reader);
           UnityEngine.Rect rect3 = num4;
-          a.textureRect = rect3;
+          obj.textureRect = rect3;
           break;
         case 20:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleManifestSpriteEntry ralroRoBundleManifestSpriteEntry3 = new RalroRoBundleManifestSpriteEntry();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry3, b);
-            a = ralroRoBundleManifestSpriteEntry3;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry3, reader);
+            obj = ralroRoBundleManifestSpriteEntry3;
           }
-          UnityEngine.Vector2 vector = a.pivot;
-          ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
-          UnityEngine.Vector2 point = Read(vector, b);
-          ProtoBuf.ProtoReader.EndSubItem(token3, b);
+          UnityEngine.Vector2 vector = obj.pivot;
+          ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+          UnityEngine.Vector2 point = Read(vector, reader);
+          ProtoBuf.ProtoReader.EndSubItem(token3, reader);
           UnityEngine.Vector2 vector2 = point;
-          a.pivot = vector2;
+          obj.pivot = vector2;
           break;
         case 30:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleManifestSpriteEntry ralroRoBundleManifestSpriteEntry4 = new RalroRoBundleManifestSpriteEntry();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry4, b);
-            a = ralroRoBundleManifestSpriteEntry4;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry4, reader);
+            obj = ralroRoBundleManifestSpriteEntry4;
           }
-          float num5 = b.ReadSingle();
-          a.pixelsPerUnit = num5;
+          float num5 = reader.ReadSingle();
+          obj.pixelsPerUnit = num5;
           break;
         case 40:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleManifestSpriteEntry ralroRoBundleManifestSpriteEntry5 = new RalroRoBundleManifestSpriteEntry();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry5, b);
-            a = ralroRoBundleManifestSpriteEntry5;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry5, reader);
+            obj = ralroRoBundleManifestSpriteEntry5;
           }
-          uint num6 = b.ReadUInt32();
-          a.extrude = num6;
+          uint num6 = reader.ReadUInt32();
+          obj.extrude = num6;
           break;
         case 50:
         {
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleManifestSpriteEntry ralroRoBundleManifestSpriteEntry6 = new RalroRoBundleManifestSpriteEntry();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry6, b);
-            a = ralroRoBundleManifestSpriteEntry6;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry6, reader);
+            obj = ralroRoBundleManifestSpriteEntry6;
           }
-          int num7 = b.ReadInt32();
+          int num7 = reader.ReadInt32();
           // Only 0 (FullRect) and 1 (Tight) are accepted, and other numbers throw. meshType is a
           // local declared outside the loop, so it always holds the last valid value read.
           switch (num7)
@@ -100,156 +100,156 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             meshType = UnityEngine.SpriteMeshType.Tight;
             break;
           default:
-            b.ThrowEnumException(typeof(UnityEngine.SpriteMeshType), num7);
+            reader.ThrowEnumException(typeof(UnityEngine.SpriteMeshType), num7);
             break;
           }
-          a.meshType = meshType;
+          obj.meshType = meshType;
           break;
         }
         case 60:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleManifestSpriteEntry ralroRoBundleManifestSpriteEntry7 = new RalroRoBundleManifestSpriteEntry();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry7, b);
-            a = ralroRoBundleManifestSpriteEntry7;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry7, reader);
+            obj = ralroRoBundleManifestSpriteEntry7;
           }
-          UnityEngine.Vector4 border = a.border;
-          ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
-          UnityEngine.Vector4 point2 = Read(border, b);
-          ProtoBuf.ProtoReader.EndSubItem(token4, b);
+          UnityEngine.Vector4 border = obj.border;
+          ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
+          UnityEngine.Vector4 point2 = Read(border, reader);
+          ProtoBuf.ProtoReader.EndSubItem(token4, reader);
           UnityEngine.Vector4 vector3 = point2;
-          a.border = vector3;
+          obj.border = vector3;
           break;
         default:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleManifestSpriteEntry ralroRoBundleManifestSpriteEntry8 = new RalroRoBundleManifestSpriteEntry();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry8, b);
-            a = ralroRoBundleManifestSpriteEntry8;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry8, reader);
+            obj = ralroRoBundleManifestSpriteEntry8;
           }
-          b.SkipField();
+          reader.SkipField();
           break;
         }
       }
       // No fields were present, but a non-null object is still returned.
-      if (a == null)
+      if (obj == null)
       {
         RalroRoBundleManifestSpriteEntry ralroRoBundleManifestSpriteEntry9 = new RalroRoBundleManifestSpriteEntry();
-        ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry9, b);
-        a = ralroRoBundleManifestSpriteEntry9;
+        ProtoBuf.ProtoReader.NoteObject(ralroRoBundleManifestSpriteEntry9, reader);
+        obj = ralroRoBundleManifestSpriteEntry9;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Only the exact type is accepted, and subclasses throw. A null GUID and zero IDs are not
     /// written, so on read those members keep their constructor values.
     /// </summary>
-    private static void Write(RalroRoBundleObject a, ProtoBuf.ProtoWriter b) {
-      if (a.GetType() != typeof(RalroRoBundleObject))
+    private static void Write(RalroRoBundleObject obj, ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(RalroRoBundleObject))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalroRoBundleObject), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalroRoBundleObject), obj.GetType());
       }
-      string gUID = a.GUID;
+      string gUID = obj.GUID;
       if (gUID != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(gUID, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(gUID, writer);
       }
-      int fileID = a.FileID;
+      int fileID = obj.FileID;
       if (0 != fileID)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(fileID, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(fileID, writer);
       }
-      int bundleID = a.BundleID;
+      int bundleID = obj.BundleID;
       if (0 != bundleID)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(bundleID, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(bundleID, writer);
       }
     }
 
-    private static RalroRoBundleObject Read(RalroRoBundleObject a, ProtoBuf.ProtoReader b) {
+    private static RalroRoBundleObject Read(RalroRoBundleObject obj, ProtoBuf.ProtoReader reader) {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
         case 10:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleObject ralroRoBundleObject = new RalroRoBundleObject();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleObject, b);
-            a = ralroRoBundleObject;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleObject, reader);
+            obj = ralroRoBundleObject;
           }
           // A null string never overwrites an existing value.
-          string text = b.ReadString();
+          string text = reader.ReadString();
           if (text != null)
           {
-            a.GUID = text;
+            obj.GUID = text;
           }
           break;
         case 15:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleObject ralroRoBundleObject2 = new RalroRoBundleObject();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleObject2, b);
-            a = ralroRoBundleObject2;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleObject2, reader);
+            obj = ralroRoBundleObject2;
           }
-          int num2 = b.ReadInt32();
-          a.FileID = num2;
+          int num2 = reader.ReadInt32();
+          obj.FileID = num2;
           break;
         case 20:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleObject ralroRoBundleObject3 = new RalroRoBundleObject();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleObject3, b);
-            a = ralroRoBundleObject3;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleObject3, reader);
+            obj = ralroRoBundleObject3;
           }
-          num2 = b.ReadInt32();
-          a.BundleID = num2;
+          num2 = reader.ReadInt32();
+          obj.BundleID = num2;
           break;
         default:
-          if (a == null)
+          if (obj == null)
           {
             RalroRoBundleObject ralroRoBundleObject4 = new RalroRoBundleObject();
-            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleObject4, b);
-            a = ralroRoBundleObject4;
+            ProtoBuf.ProtoReader.NoteObject(ralroRoBundleObject4, reader);
+            obj = ralroRoBundleObject4;
           }
-          b.SkipField();
+          reader.SkipField();
           break;
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         RalroRoBundleObject ralroRoBundleObject5 = new RalroRoBundleObject();
-        ProtoBuf.ProtoReader.NoteObject(ralroRoBundleObject5, b);
-        a = ralroRoBundleObject5;
+        ProtoBuf.ProtoReader.NoteObject(ralroRoBundleObject5, reader);
+        obj = ralroRoBundleObject5;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// IsEnabled and AllowedInEditor are written unconditionally, so false is stored explicitly.
     /// ReportId is omitted when null.
     /// </summary>
-    private static void Write(CrashLogProxySettings a, ProtoBuf.ProtoWriter b) {
-      if (a.GetType() != typeof(CrashLogProxySettings))
+    private static void Write(CrashLogProxySettings obj, ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(CrashLogProxySettings))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CrashLogProxySettings), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CrashLogProxySettings), obj.GetType());
       }
-      bool isEnabled = a.IsEnabled;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteBoolean(isEnabled, b);
-      bool allowedInEditor = a.AllowedInEditor;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteBoolean(allowedInEditor, b);
-      string reportId = a.ReportId;
+      bool isEnabled = obj.IsEnabled;
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteBoolean(isEnabled, writer);
+      bool allowedInEditor = obj.AllowedInEditor;
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteBoolean(allowedInEditor, writer);
+      string reportId = obj.ReportId;
       if (reportId != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(reportId, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(reportId, writer);
       }
     }
 
@@ -257,172 +257,172 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// Unknown fields are skipped. Fields that are absent leave the members as the constructor set
     /// them.
     /// </summary>
-    private static CrashLogProxySettings Read(CrashLogProxySettings a, ProtoBuf.ProtoReader b) {
+    private static CrashLogProxySettings Read(CrashLogProxySettings obj, ProtoBuf.ProtoReader reader) {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
         case 1:
         {
-          if (a == null)
+          if (obj == null)
           {
             CrashLogProxySettings crashLogProxySettings = new CrashLogProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(crashLogProxySettings, b);
-            a = crashLogProxySettings;
+            ProtoBuf.ProtoReader.NoteObject(crashLogProxySettings, reader);
+            obj = crashLogProxySettings;
           }
-          bool flag = b.ReadBoolean();
-          a.IsEnabled = flag;
+          bool flag = reader.ReadBoolean();
+          obj.IsEnabled = flag;
           break;
         }
         case 2:
         {
-          if (a == null)
+          if (obj == null)
           {
             CrashLogProxySettings crashLogProxySettings2 = new CrashLogProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(crashLogProxySettings2, b);
-            a = crashLogProxySettings2;
+            ProtoBuf.ProtoReader.NoteObject(crashLogProxySettings2, reader);
+            obj = crashLogProxySettings2;
           }
-          bool flag2 = b.ReadBoolean();
-          a.AllowedInEditor = flag2;
+          bool flag2 = reader.ReadBoolean();
+          obj.AllowedInEditor = flag2;
           break;
         }
         case 3:
         {
-          if (a == null)
+          if (obj == null)
           {
             CrashLogProxySettings crashLogProxySettings3 = new CrashLogProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(crashLogProxySettings3, b);
-            a = crashLogProxySettings3;
+            ProtoBuf.ProtoReader.NoteObject(crashLogProxySettings3, reader);
+            obj = crashLogProxySettings3;
           }
-          string text = b.ReadString();
+          string text = reader.ReadString();
           if (text != null)
           {
-            a.ReportId = text;
+            obj.ReportId = text;
           }
           break;
         }
         default:
-          if (a == null)
+          if (obj == null)
           {
             CrashLogProxySettings crashLogProxySettings4 = new CrashLogProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(crashLogProxySettings4, b);
-            a = crashLogProxySettings4;
+            ProtoBuf.ProtoReader.NoteObject(crashLogProxySettings4, reader);
+            obj = crashLogProxySettings4;
           }
-          b.SkipField();
+          reader.SkipField();
           break;
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         CrashLogProxySettings crashLogProxySettings5 = new CrashLogProxySettings();
-        ProtoBuf.ProtoReader.NoteObject(crashLogProxySettings5, b);
-        a = crashLogProxySettings5;
+        ProtoBuf.ProtoReader.NoteObject(crashLogProxySettings5, reader);
+        obj = crashLogProxySettings5;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// The byte array goes out as a length-delimited field. A null array is omitted, while an empty
     /// array is still written.
     /// </summary>
-    private static void Write(LogManagerData a, ProtoBuf.ProtoWriter b) {
-      if (a.GetType() != typeof(LogManagerData))
+    private static void Write(LogManagerData obj, ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(LogManagerData))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LogManagerData), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LogManagerData), obj.GetType());
       }
-      byte[] previousMessage = a.PreviousMessage;
+      byte[] previousMessage = obj.PreviousMessage;
       if (previousMessage != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteBytes(previousMessage, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteBytes(previousMessage, writer);
       }
     }
 
-    private static LogManagerData Read(LogManagerData a, ProtoBuf.ProtoReader b) {
+    private static LogManagerData Read(LogManagerData obj, ProtoBuf.ProtoReader reader) {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num == 1)
         {
-          if (a == null)
+          if (obj == null)
           {
             LogManagerData logManagerData = new LogManagerData();
-            ProtoBuf.ProtoReader.NoteObject(logManagerData, b);
-            a = logManagerData;
+            ProtoBuf.ProtoReader.NoteObject(logManagerData, reader);
+            obj = logManagerData;
           }
           // AppendBytes adds to any existing PreviousMessage content, so repeated occurrences of
           // field 1 concatenate rather than replace.
-          byte[] array = ProtoBuf.ProtoReader.AppendBytes(a.PreviousMessage, b);
+          byte[] array = ProtoBuf.ProtoReader.AppendBytes(obj.PreviousMessage, reader);
           if (array != null)
           {
-            a.PreviousMessage = array;
+            obj.PreviousMessage = array;
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             LogManagerData logManagerData2 = new LogManagerData();
-            ProtoBuf.ProtoReader.NoteObject(logManagerData2, b);
-            a = logManagerData2;
+            ProtoBuf.ProtoReader.NoteObject(logManagerData2, reader);
+            obj = logManagerData2;
           }
-          b.SkipField();
+          reader.SkipField();
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         LogManagerData logManagerData3 = new LogManagerData();
-        ProtoBuf.ProtoReader.NoteObject(logManagerData3, b);
-        a = logManagerData3;
+        ProtoBuf.ProtoReader.NoteObject(logManagerData3, reader);
+        obj = logManagerData3;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Fields 1 and 2 are always written. Fields 3 to 6 are written only when true, so a false
     /// value round-trips through the constructor default. AppToken is omitted when null.
     /// </summary>
-    private static void Write(FacebookProxySettings a, ProtoBuf.ProtoWriter b) {
-      if (a.GetType() != typeof(FacebookProxySettings))
+    private static void Write(FacebookProxySettings obj, ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(FacebookProxySettings))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FacebookProxySettings), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FacebookProxySettings), obj.GetType());
       }
-      bool isEnabled = a.IsEnabled;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteBoolean(isEnabled, b);
-      bool allowedInEditor = a.AllowedInEditor;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteBoolean(allowedInEditor, b);
-      bool initAndLogin = a.InitAndLogin;
+      bool isEnabled = obj.IsEnabled;
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteBoolean(isEnabled, writer);
+      bool allowedInEditor = obj.AllowedInEditor;
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteBoolean(allowedInEditor, writer);
+      bool initAndLogin = obj.InitAndLogin;
       if (initAndLogin)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(initAndLogin, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(initAndLogin, writer);
       }
-      bool getNameAfterLogin = a.GetNameAfterLogin;
+      bool getNameAfterLogin = obj.GetNameAfterLogin;
       if (getNameAfterLogin)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(getNameAfterLogin, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(getNameAfterLogin, writer);
       }
-      bool getEmailAfterLogin = a.GetEmailAfterLogin;
+      bool getEmailAfterLogin = obj.GetEmailAfterLogin;
       if (getEmailAfterLogin)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(getEmailAfterLogin, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(getEmailAfterLogin, writer);
       }
-      bool getFriendsAfterLogin = a.GetFriendsAfterLogin;
+      bool getFriendsAfterLogin = obj.GetFriendsAfterLogin;
       if (getFriendsAfterLogin)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(getFriendsAfterLogin, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(getFriendsAfterLogin, writer);
       }
-      string appToken = a.AppToken;
+      string appToken = obj.AppToken;
       if (appToken != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(appToken, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(appToken, writer);
       }
     }
 
@@ -430,209 +430,209 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// A missing boolean field leaves the member at whatever the new or passed-in instance holds.
     /// It is not forced to false.
     /// </summary>
-    private static FacebookProxySettings Read(FacebookProxySettings a, ProtoBuf.ProtoReader b) {
+    private static FacebookProxySettings Read(FacebookProxySettings obj, ProtoBuf.ProtoReader reader) {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
         case 1:
         {
-          if (a == null)
+          if (obj == null)
           {
             FacebookProxySettings facebookProxySettings = new FacebookProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings, b);
-            a = facebookProxySettings;
+            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings, reader);
+            obj = facebookProxySettings;
           }
-          bool flag = b.ReadBoolean();
-          a.IsEnabled = flag;
+          bool flag = reader.ReadBoolean();
+          obj.IsEnabled = flag;
           break;
         }
         case 2:
         {
-          if (a == null)
+          if (obj == null)
           {
             FacebookProxySettings facebookProxySettings2 = new FacebookProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings2, b);
-            a = facebookProxySettings2;
+            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings2, reader);
+            obj = facebookProxySettings2;
           }
-          bool flag2 = b.ReadBoolean();
-          a.AllowedInEditor = flag2;
+          bool flag2 = reader.ReadBoolean();
+          obj.AllowedInEditor = flag2;
           break;
         }
         case 3:
         {
-          if (a == null)
+          if (obj == null)
           {
             FacebookProxySettings facebookProxySettings3 = new FacebookProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings3, b);
-            a = facebookProxySettings3;
+            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings3, reader);
+            obj = facebookProxySettings3;
           }
-          bool flag3 = b.ReadBoolean();
-          a.InitAndLogin = flag3;
+          bool flag3 = reader.ReadBoolean();
+          obj.InitAndLogin = flag3;
           break;
         }
         case 4:
         {
-          if (a == null)
+          if (obj == null)
           {
             FacebookProxySettings facebookProxySettings4 = new FacebookProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings4, b);
-            a = facebookProxySettings4;
+            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings4, reader);
+            obj = facebookProxySettings4;
           }
-          bool flag4 = b.ReadBoolean();
-          a.GetNameAfterLogin = flag4;
+          bool flag4 = reader.ReadBoolean();
+          obj.GetNameAfterLogin = flag4;
           break;
         }
         case 5:
         {
-          if (a == null)
+          if (obj == null)
           {
             FacebookProxySettings facebookProxySettings5 = new FacebookProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings5, b);
-            a = facebookProxySettings5;
+            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings5, reader);
+            obj = facebookProxySettings5;
           }
-          bool flag5 = b.ReadBoolean();
-          a.GetEmailAfterLogin = flag5;
+          bool flag5 = reader.ReadBoolean();
+          obj.GetEmailAfterLogin = flag5;
           break;
         }
         case 6:
         {
-          if (a == null)
+          if (obj == null)
           {
             FacebookProxySettings facebookProxySettings6 = new FacebookProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings6, b);
-            a = facebookProxySettings6;
+            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings6, reader);
+            obj = facebookProxySettings6;
           }
-          bool flag6 = b.ReadBoolean();
-          a.GetFriendsAfterLogin = flag6;
+          bool flag6 = reader.ReadBoolean();
+          obj.GetFriendsAfterLogin = flag6;
           break;
         }
         case 7:
         {
-          if (a == null)
+          if (obj == null)
           {
             FacebookProxySettings facebookProxySettings7 = new FacebookProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings7, b);
-            a = facebookProxySettings7;
+            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings7, reader);
+            obj = facebookProxySettings7;
           }
-          string text = b.ReadString();
+          string text = reader.ReadString();
           if (text != null)
           {
-            a.AppToken = text;
+            obj.AppToken = text;
           }
           break;
         }
         default:
-          if (a == null)
+          if (obj == null)
           {
             FacebookProxySettings facebookProxySettings8 = new FacebookProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings8, b);
-            a = facebookProxySettings8;
+            ProtoBuf.ProtoReader.NoteObject(facebookProxySettings8, reader);
+            obj = facebookProxySettings8;
           }
-          b.SkipField();
+          reader.SkipField();
           break;
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         FacebookProxySettings facebookProxySettings9 = new FacebookProxySettings();
-        ProtoBuf.ProtoReader.NoteObject(facebookProxySettings9, b);
-        a = facebookProxySettings9;
+        ProtoBuf.ProtoReader.NoteObject(facebookProxySettings9, reader);
+        obj = facebookProxySettings9;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Booleans 3, 6 and 7 and the null strings are omitted, so on read they fall back to the
     /// instance's values. Leaderboard entries go as repeated field 11, one sub-message each.
     /// </summary>
-    private static void Write(GameCenterProxySettings a, ProtoBuf.ProtoWriter b) {
-      if (a.GetType() != typeof(GameCenterProxySettings))
+    private static void Write(GameCenterProxySettings obj, ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(GameCenterProxySettings))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCenterProxySettings), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCenterProxySettings), obj.GetType());
       }
-      bool isEnabled = a.IsEnabled;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteBoolean(isEnabled, b);
-      bool allowedInEditor = a.AllowedInEditor;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteBoolean(allowedInEditor, b);
-      bool mockEditorAuthenticate = a.MockEditorAuthenticate;
+      bool isEnabled = obj.IsEnabled;
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteBoolean(isEnabled, writer);
+      bool allowedInEditor = obj.AllowedInEditor;
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteBoolean(allowedInEditor, writer);
+      bool mockEditorAuthenticate = obj.MockEditorAuthenticate;
       if (mockEditorAuthenticate)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(mockEditorAuthenticate, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(mockEditorAuthenticate, writer);
       }
-      string editorUserName = a.EditorUserName;
+      string editorUserName = obj.EditorUserName;
       if (editorUserName != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(editorUserName, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(editorUserName, writer);
       }
-      string editorUserID = a.EditorUserID;
+      string editorUserID = obj.EditorUserID;
       if (editorUserID != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(editorUserID, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(editorUserID, writer);
       }
-      bool editorUnderage = a.EditorUnderage;
+      bool editorUnderage = obj.EditorUnderage;
       if (editorUnderage)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(editorUnderage, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(editorUnderage, writer);
       }
-      bool autoSignIn = a.AutoSignIn;
+      bool autoSignIn = obj.AutoSignIn;
       if (autoSignIn)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(autoSignIn, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(autoSignIn, writer);
       }
-      string googlePlayId = a.GooglePlayId;
+      string googlePlayId = obj.GooglePlayId;
       if (googlePlayId != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(googlePlayId, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(googlePlayId, writer);
       }
-      string amazonId = a.AmazonId;
+      string amazonId = obj.AmazonId;
       if (amazonId != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(amazonId, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(amazonId, writer);
       }
-      AndroidPlatformEnum androidPlatform = a.AndroidPlatform;
+      AndroidPlatformEnum androidPlatform = obj.AndroidPlatform;
       // GooglePlay is the default and is omitted from the stream. The reader then leaves
       // AndroidPlatform at whatever the instance already holds. Any enum value other than
       // GooglePlay or Amazon throws rather than writing an unknown number.
       if (androidPlatform != AndroidPlatformEnum.GooglePlay)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         switch (androidPlatform)
         {
         case AndroidPlatformEnum.GooglePlay:
-          ProtoBuf.ProtoWriter.WriteInt32(0, b);
+          ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
         case AndroidPlatformEnum.Amazon:
-          ProtoBuf.ProtoWriter.WriteInt32(1, b);
+          ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(b, androidPlatform);
+          ProtoBuf.ProtoWriter.ThrowEnumException(writer, androidPlatform);
           break;
         }
       }
-      System.Collections.Generic.List<GameCenterLeaderboardEntry> leaderboardEntries = a.LeaderboardEntries;
+      System.Collections.Generic.List<GameCenterLeaderboardEntry> leaderboardEntries = obj.LeaderboardEntries;
       if (leaderboardEntries != null)
       {
         System.Collections.Generic.List<GameCenterLeaderboardEntry>.Enumerator enumerator = leaderboardEntries.GetEnumerator();
         while (enumerator.MoveNext())
         {
           GameCenterLeaderboardEntry current = enumerator.Current;
-          ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, b);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           // The upcast routes through the base writer, which emits the subtype wrapper and the
           // shared ID fields together.
-          Write((PlatformDependentEntry)current, b);
-          ProtoBuf.ProtoWriter.EndSubItem(token, b);
+          Write((PlatformDependentEntry)current, writer);
+          ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
     }
@@ -640,142 +640,142 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// androidPlatform is declared outside the loop and defaults to GooglePlay (0).
     /// </summary>
-    private static GameCenterProxySettings Read(GameCenterProxySettings a, ProtoBuf.ProtoReader b) {
+    private static GameCenterProxySettings Read(GameCenterProxySettings obj, ProtoBuf.ProtoReader reader) {
       AndroidPlatformEnum androidPlatform = default(AndroidPlatformEnum);
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
         case 1:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings, b);
-            a = gameCenterProxySettings;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings, reader);
+            obj = gameCenterProxySettings;
           }
-          bool flag = b.ReadBoolean();
-          a.IsEnabled = flag;
+          bool flag = reader.ReadBoolean();
+          obj.IsEnabled = flag;
           break;
         }
         case 2:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings2 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings2, b);
-            a = gameCenterProxySettings2;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings2, reader);
+            obj = gameCenterProxySettings2;
           }
-          bool flag2 = b.ReadBoolean();
-          a.AllowedInEditor = flag2;
+          bool flag2 = reader.ReadBoolean();
+          obj.AllowedInEditor = flag2;
           break;
         }
         case 3:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings3 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings3, b);
-            a = gameCenterProxySettings3;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings3, reader);
+            obj = gameCenterProxySettings3;
           }
-          bool flag3 = b.ReadBoolean();
-          a.MockEditorAuthenticate = flag3;
+          bool flag3 = reader.ReadBoolean();
+          obj.MockEditorAuthenticate = flag3;
           break;
         }
         case 4:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings4 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings4, b);
-            a = gameCenterProxySettings4;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings4, reader);
+            obj = gameCenterProxySettings4;
           }
-          string text = b.ReadString();
+          string text = reader.ReadString();
           if (text != null)
           {
-            a.EditorUserName = text;
+            obj.EditorUserName = text;
           }
           break;
         }
         case 5:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings5 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings5, b);
-            a = gameCenterProxySettings5;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings5, reader);
+            obj = gameCenterProxySettings5;
           }
-          string text2 = b.ReadString();
+          string text2 = reader.ReadString();
           if (text2 != null)
           {
-            a.EditorUserID = text2;
+            obj.EditorUserID = text2;
           }
           break;
         }
         case 6:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings6 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings6, b);
-            a = gameCenterProxySettings6;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings6, reader);
+            obj = gameCenterProxySettings6;
           }
-          bool flag4 = b.ReadBoolean();
-          a.EditorUnderage = flag4;
+          bool flag4 = reader.ReadBoolean();
+          obj.EditorUnderage = flag4;
           break;
         }
         case 7:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings7 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings7, b);
-            a = gameCenterProxySettings7;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings7, reader);
+            obj = gameCenterProxySettings7;
           }
-          bool flag5 = b.ReadBoolean();
-          a.AutoSignIn = flag5;
+          bool flag5 = reader.ReadBoolean();
+          obj.AutoSignIn = flag5;
           break;
         }
         case 8:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings8 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings8, b);
-            a = gameCenterProxySettings8;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings8, reader);
+            obj = gameCenterProxySettings8;
           }
-          string text3 = b.ReadString();
+          string text3 = reader.ReadString();
           if (text3 != null)
           {
-            a.GooglePlayId = text3;
+            obj.GooglePlayId = text3;
           }
           break;
         }
         case 9:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings9 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings9, b);
-            a = gameCenterProxySettings9;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings9, reader);
+            obj = gameCenterProxySettings9;
           }
-          string text4 = b.ReadString();
+          string text4 = reader.ReadString();
           if (text4 != null)
           {
-            a.AmazonId = text4;
+            obj.AmazonId = text4;
           }
           break;
         }
         case 10:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings10 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings10, b);
-            a = gameCenterProxySettings10;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings10, reader);
+            obj = gameCenterProxySettings10;
           }
-          int num2 = b.ReadInt32();
+          int num2 = reader.ReadInt32();
           // Wire values map 0 to GooglePlay and 1 to Amazon. Any other number throws, so a newly
           // added enum member needs a case here and in Write.
           switch (num2)
@@ -787,24 +787,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             androidPlatform = AndroidPlatformEnum.Amazon;
             break;
           default:
-            b.ThrowEnumException(typeof(AndroidPlatformEnum), num2);
+            reader.ThrowEnumException(typeof(AndroidPlatformEnum), num2);
             break;
           }
-          a.AndroidPlatform = androidPlatform;
+          obj.AndroidPlatform = androidPlatform;
           break;
         }
         case 11:
         {
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings11 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings11, b);
-            a = gameCenterProxySettings11;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings11, reader);
+            obj = gameCenterProxySettings11;
           }
           // The existing list is kept in list so the property is reassigned only when a new list
           // had to be created. Entries read in repeated calls append to whatever list the object
           // already holds.
-          System.Collections.Generic.List<GameCenterLeaderboardEntry> leaderboardEntries = a.LeaderboardEntries;
+          System.Collections.Generic.List<GameCenterLeaderboardEntry> leaderboardEntries = obj.LeaderboardEntries;
           System.Collections.Generic.List<GameCenterLeaderboardEntry> list = leaderboardEntries;
           if (leaderboardEntries == null)
           {
@@ -814,44 +814,44 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           // while the next header carries the same field number, so consecutive elements are
           // consumed in one pass. Elements split by other fields come back through this case again
           // and append.
-          int fieldNumber = b.FieldNumber;
+          int fieldNumber = reader.FieldNumber;
           do
           {
             System.Collections.Generic.List<GameCenterLeaderboardEntry> list2 = leaderboardEntries;
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // Each list item is read through the base-type reader, so a stored subtype marker
             // (field 10) yields the subtype. The cast throws if the payload has no field 10 and
             // only a plain base entry comes back. Write always emits that marker for list items.
-            GameCenterLeaderboardEntry item = (GameCenterLeaderboardEntry)Read((PlatformDependentEntry)null, b);
-            ProtoBuf.ProtoReader.EndSubItem(token, b);
+            GameCenterLeaderboardEntry item = (GameCenterLeaderboardEntry)Read((PlatformDependentEntry)null, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
             list2.Add(item);
           }
-          while (b.TryReadFieldHeader(fieldNumber));
+          while (reader.TryReadFieldHeader(fieldNumber));
           System.Collections.Generic.List<GameCenterLeaderboardEntry> list3 = ((list != leaderboardEntries) ? leaderboardEntries : null);
           if (list3 != null)
           {
-            a.LeaderboardEntries = list3;
+            obj.LeaderboardEntries = list3;
           }
           break;
         }
         default:
-          if (a == null)
+          if (obj == null)
           {
             GameCenterProxySettings gameCenterProxySettings12 = new GameCenterProxySettings();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings12, b);
-            a = gameCenterProxySettings12;
+            ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings12, reader);
+            obj = gameCenterProxySettings12;
           }
-          b.SkipField();
+          reader.SkipField();
           break;
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         GameCenterProxySettings gameCenterProxySettings13 = new GameCenterProxySettings();
-        ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings13, b);
-        a = gameCenterProxySettings13;
+        ProtoBuf.ProtoReader.NoteObject(gameCenterProxySettings13, reader);
+        obj = gameCenterProxySettings13;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
@@ -860,45 +860,45 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// chosen before base values are assigned. A subtype added later needs its own field number
     /// here and a matching case in the base Read.
     /// </summary>
-    private static void Write(PlatformDependentEntry a, ProtoBuf.ProtoWriter b) {
-      GameCenterLeaderboardEntry gameCenterLeaderboardEntry = a as GameCenterLeaderboardEntry;
-      if (a is GameCenterLeaderboardEntry)
+    private static void Write(PlatformDependentEntry obj, ProtoBuf.ProtoWriter writer) {
+      GameCenterLeaderboardEntry gameCenterLeaderboardEntry = obj as GameCenterLeaderboardEntry;
+      if (obj is GameCenterLeaderboardEntry)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, b);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-        Write(gameCenterLeaderboardEntry, b);
-        ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+        Write(gameCenterLeaderboardEntry, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       else
       {
-        if (a.GetType() != typeof(PlatformDependentEntry))
+        if (obj.GetType() != typeof(PlatformDependentEntry))
         {
-          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlatformDependentEntry), a.GetType());
+          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlatformDependentEntry), obj.GetType());
         }
       }
-      string iD = a.ID;
+      string iD = obj.ID;
       if (iD != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(iD, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(iD, writer);
       }
-      string iPhoneID = a.IPhoneID;
+      string iPhoneID = obj.IPhoneID;
       if (iPhoneID != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(iPhoneID, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(iPhoneID, writer);
       }
-      string googleID = a.GoogleID;
+      string googleID = obj.GoogleID;
       if (googleID != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(googleID, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(googleID, writer);
       }
-      string amazonID = a.AmazonID;
+      string amazonID = obj.AmazonID;
       if (amazonID != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(amazonID, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(amazonID, writer);
       }
     }
 
@@ -906,116 +906,114 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// Base fields can arrive before field 10. They are applied to a base instance, which field 10
     /// then upgrades to the subtype.
     /// </summary>
-    private static PlatformDependentEntry Read(PlatformDependentEntry a, ProtoBuf.ProtoReader b) {
+    private static PlatformDependentEntry Read(PlatformDependentEntry obj, ProtoBuf.ProtoReader reader) {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
         case 1:
-          if (a == null)
+          if (obj == null)
           {
             PlatformDependentEntry platformDependentEntry = new PlatformDependentEntry();
-            ProtoBuf.ProtoReader.NoteObject(platformDependentEntry, b);
-            a = platformDependentEntry;
+            ProtoBuf.ProtoReader.NoteObject(platformDependentEntry, reader);
+            obj = platformDependentEntry;
           }
-          string text = b.ReadString();
+          string text = reader.ReadString();
           if (text != null)
           {
-            a.ID = text;
+            obj.ID = text;
           }
           break;
         case 2:
-          if (a == null)
+          if (obj == null)
           {
             PlatformDependentEntry platformDependentEntry2 = new PlatformDependentEntry();
-            ProtoBuf.ProtoReader.NoteObject(platformDependentEntry2, b);
-            a = platformDependentEntry2;
+            ProtoBuf.ProtoReader.NoteObject(platformDependentEntry2, reader);
+            obj = platformDependentEntry2;
           }
-          text = b.ReadString();
+          text = reader.ReadString();
           if (text != null)
           {
-            a.IPhoneID = text;
+            obj.IPhoneID = text;
           }
           break;
         case 3:
-          if (a == null)
+          if (obj == null)
           {
             PlatformDependentEntry platformDependentEntry3 = new PlatformDependentEntry();
-            ProtoBuf.ProtoReader.NoteObject(platformDependentEntry3, b);
-            a = platformDependentEntry3;
+            ProtoBuf.ProtoReader.NoteObject(platformDependentEntry3, reader);
+            obj = platformDependentEntry3;
           }
-          text = b.ReadString();
+          text = reader.ReadString();
           if (text != null)
           {
-            a.GoogleID = text;
+            obj.GoogleID = text;
           }
           break;
         case 4:
-          if (a == null)
+          if (obj == null)
           {
             PlatformDependentEntry platformDependentEntry4 = new PlatformDependentEntry();
-            ProtoBuf.ProtoReader.NoteObject(platformDependentEntry4, b);
-            a = platformDependentEntry4;
+            ProtoBuf.ProtoReader.NoteObject(platformDependentEntry4, reader);
+            obj = platformDependentEntry4;
           }
-          text = b.ReadString();
+          text = reader.ReadString();
           if (text != null)
           {
-            a.AmazonID = text;
+            obj.AmazonID = text;
           }
           break;
         // Field 10 marks the payload as a GameCenterLeaderboardEntry. If a plain base instance was
         // already built from earlier fields, Merge moves its state into a new subtype instance so
-        // no base field is lost. When a is null, the subtype Read below creates the instance
+        // no base field is lost. When obj is null, the subtype Read below creates the instance
         // itself.
         case 10:
         {
-          if (a != null && !(a is GameCenterLeaderboardEntry))
+          if (obj != null && !(obj is GameCenterLeaderboardEntry))
           {
-            ProtoBuf.ProtoReader reader = b;
-            PlatformDependentEntry platformDependentEntry5 = a;
             GameCenterLeaderboardEntry gameCenterLeaderboardEntry = new GameCenterLeaderboardEntry();
-            ProtoBuf.ProtoReader.NoteObject(gameCenterLeaderboardEntry, b);
-            a = (PlatformDependentEntry)ProtoBuf.ProtoReader.Merge(reader, platformDependentEntry5, gameCenterLeaderboardEntry);
+            ProtoBuf.ProtoReader.NoteObject(gameCenterLeaderboardEntry, reader);
+            obj = (PlatformDependentEntry)ProtoBuf.ProtoReader.Merge(reader, obj, gameCenterLeaderboardEntry);
           }
-          // At this point a is either null or already a GameCenterLeaderboardEntry, so the cast
+          // At this point obj is either null or already a GameCenterLeaderboardEntry, so the cast
           // cannot fail on a base instance.
-          GameCenterLeaderboardEntry leaderboardEntry = (GameCenterLeaderboardEntry)a;
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-          GameCenterLeaderboardEntry parsedEntry = Read(leaderboardEntry, b);
-          ProtoBuf.ProtoReader.EndSubItem(token, b);
+          GameCenterLeaderboardEntry leaderboardEntry = (GameCenterLeaderboardEntry)obj;
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+          GameCenterLeaderboardEntry parsedEntry = Read(leaderboardEntry, reader);
+          ProtoBuf.ProtoReader.EndSubItem(token, reader);
           PlatformDependentEntry resultEntry = parsedEntry;
-          a = resultEntry;
+          obj = resultEntry;
           break;
         }
         default:
-          if (a == null)
+          if (obj == null)
           {
             PlatformDependentEntry platformDependentEntry6 = new PlatformDependentEntry();
-            ProtoBuf.ProtoReader.NoteObject(platformDependentEntry6, b);
-            a = platformDependentEntry6;
+            ProtoBuf.ProtoReader.NoteObject(platformDependentEntry6, reader);
+            obj = platformDependentEntry6;
           }
-          b.SkipField();
+          reader.SkipField();
           break;
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         PlatformDependentEntry platformDependentEntry7 = new PlatformDependentEntry();
-        ProtoBuf.ProtoReader.NoteObject(platformDependentEntry7, b);
-        a = platformDependentEntry7;
+        ProtoBuf.ProtoReader.NoteObject(platformDependentEntry7, reader);
+        obj = platformDependentEntry7;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// The subtype has no fields of its own. Only the exact type is allowed, and its ID data is
     /// written by the base writer around it.
     /// </summary>
-    private static void Write(GameCenterLeaderboardEntry a, ProtoBuf.ProtoWriter b) {
-      if (a.GetType() != typeof(GameCenterLeaderboardEntry))
+    private static void Write(GameCenterLeaderboardEntry obj, ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(GameCenterLeaderboardEntry))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCenterLeaderboardEntry), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCenterLeaderboardEntry), obj.GetType());
       }
     }
 
@@ -1023,24 +1021,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// Every field inside the subtype payload is skipped, since it declares none. The instance is
     /// still created when the payload is empty.
     /// </summary>
-    private static GameCenterLeaderboardEntry Read(GameCenterLeaderboardEntry a, ProtoBuf.ProtoReader b) {
+    private static GameCenterLeaderboardEntry Read(GameCenterLeaderboardEntry obj, ProtoBuf.ProtoReader reader) {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
-        if (a == null)
+        if (obj == null)
         {
           GameCenterLeaderboardEntry gameCenterLeaderboardEntry = new GameCenterLeaderboardEntry();
-          ProtoBuf.ProtoReader.NoteObject(gameCenterLeaderboardEntry, b);
-          a = gameCenterLeaderboardEntry;
+          ProtoBuf.ProtoReader.NoteObject(gameCenterLeaderboardEntry, reader);
+          obj = gameCenterLeaderboardEntry;
         }
-        b.SkipField();
+        reader.SkipField();
       }
-      if (a == null)
+      if (obj == null)
       {
         GameCenterLeaderboardEntry gameCenterLeaderboardEntry2 = new GameCenterLeaderboardEntry();
-        ProtoBuf.ProtoReader.NoteObject(gameCenterLeaderboardEntry2, b);
-        a = gameCenterLeaderboardEntry2;
+        ProtoBuf.ProtoReader.NoteObject(gameCenterLeaderboardEntry2, reader);
+        obj = gameCenterLeaderboardEntry2;
       }
-      return a;
+      return obj;
     }
 }

@@ -10,7 +10,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// instance is updated in place when non-null. Otherwise one is created on the first field, or
 	/// at the end for an empty record, so the result is never null.
 	/// </summary>
-	private static TrapData Read(TrapData ___instance, ProtoReader reader)
+	private static TrapData Read(TrapData obj, ProtoReader reader)
 	{
 		while (true)
 		{
@@ -22,26 +22,26 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch (num)
 			{
 			case 1:
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					// NoteObject registers the new object with the reader before any field is
 					// assigned, so reference tracking sees the same instance that is then filled
 					// in.
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.XPRequired = reader.ReadInt32();
+				obj.XPRequired = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				int[] existing = ___instance.PropertyValue1;
+				int[] existing = obj.PropertyValue1;
 				List<int> values = new List<int>();
 				// Repeated int fields may arrive packed (one length-delimited block of varints) or
 				// unpacked (one header per value). Both forms are accepted here, so data written
@@ -81,19 +81,19 @@ public sealed partial class ProtoSerializer : TypeModel
 				existing = merged;
 				if (existing != null)
 				{
-					___instance.PropertyValue1 = existing;
+					obj.PropertyValue1 = existing;
 				}
 				break;
 			}
 			case 3:
 			{
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				int[] existing = ___instance.PropertyPrice1;
+				int[] existing = obj.PropertyPrice1;
 				List<int> values = new List<int>();
 				if (reader.WireType == WireType.String)
 				{
@@ -124,19 +124,19 @@ public sealed partial class ProtoSerializer : TypeModel
 				merged = merged;
 				if (merged != null)
 				{
-					___instance.PropertyPrice1 = merged;
+					obj.PropertyPrice1 = merged;
 				}
 				break;
 			}
 			case 4:
 			{
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				int[] existing = ___instance.PropertyValue2;
+				int[] existing = obj.PropertyValue2;
 				List<int> values = new List<int>();
 				if (reader.WireType == WireType.String)
 				{
@@ -167,19 +167,19 @@ public sealed partial class ProtoSerializer : TypeModel
 				merged = merged;
 				if (merged != null)
 				{
-					___instance.PropertyValue2 = merged;
+					obj.PropertyValue2 = merged;
 				}
 				break;
 			}
 			case 5:
 			{
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				int[] existing = ___instance.PropertyPrice2;
+				int[] existing = obj.PropertyPrice2;
 				List<int> values = new List<int>();
 				if (reader.WireType == WireType.String)
 				{
@@ -210,31 +210,31 @@ public sealed partial class ProtoSerializer : TypeModel
 				merged = merged;
 				if (merged != null)
 				{
-					___instance.PropertyPrice2 = merged;
+					obj.PropertyPrice2 = merged;
 				}
 				break;
 			}
 			case 6:
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.Day = reader.ReadInt32();
+				obj.Day = reader.ReadInt32();
 				break;
 			case 7:
 			{
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
 				// A LanguageKey sub-message is merged into the current value rather than replaced.
 				// The existing object is passed down, and the property is only assigned when the
 				// merged result is non-null.
-				LanguageKey result9 = ___instance.PropertyName1;
+				LanguageKey result9 = obj.PropertyName1;
 				// StartSubItem and EndSubItem must bracket the nested read exactly. They limit the
 				// nested Read to the sub-message's length and then restore the outer position.
 				SubItemToken token3 = ProtoReader.StartSubItem(reader);
@@ -243,149 +243,149 @@ public sealed partial class ProtoSerializer : TypeModel
 				LanguageKey value9 = result9;
 				if (value9 != null)
 				{
-					___instance.PropertyName1 = value9;
+					obj.PropertyName1 = value9;
 				}
 				break;
 			}
 			case 8:
 			{
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				LanguageKey result8 = ___instance.PropertyName2;
+				LanguageKey result8 = obj.PropertyName2;
 				SubItemToken token2 = ProtoReader.StartSubItem(reader);
 				result8 = Read(result8, reader);
 				ProtoReader.EndSubItem(token2, reader);
 				LanguageKey value8 = result8;
 				if (value8 != null)
 				{
-					___instance.PropertyName2 = value8;
+					obj.PropertyName2 = value8;
 				}
 				break;
 			}
 			case 9:
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.ProductionDuration = reader.ReadInt32();
+				obj.ProductionDuration = reader.ReadInt32();
 				break;
 			case 10:
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.LevelRequired = reader.ReadInt32();
+				obj.LevelRequired = reader.ReadInt32();
 				break;
 			// Field numbers 13 and 14 are handled out of numeric order here. Dispatch is by switch
 			// value, so the order of cases has no effect on the wire format.
 			case 13:
 			{
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				LanguageKey result5 = ___instance.PropertyValueName1;
+				LanguageKey result5 = obj.PropertyValueName1;
 				SubItemToken token6 = ProtoReader.StartSubItem(reader);
 				result5 = Read(result5, reader);
 				ProtoReader.EndSubItem(token6, reader);
 				LanguageKey value5 = result5;
 				if (value5 != null)
 				{
-					___instance.PropertyValueName1 = value5;
+					obj.PropertyValueName1 = value5;
 				}
 				break;
 			}
 			case 14:
 			{
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				LanguageKey result4 = ___instance.PropertyValueName2;
+				LanguageKey result4 = obj.PropertyValueName2;
 				SubItemToken token5 = ProtoReader.StartSubItem(reader);
 				result4 = Read(result4, reader);
 				ProtoReader.EndSubItem(token5, reader);
 				LanguageKey value4 = result4;
 				if (value4 != null)
 				{
-					___instance.PropertyValueName2 = value4;
+					obj.PropertyValueName2 = value4;
 				}
 				break;
 			}
 			case 11:
 			{
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
 				// Color is a struct, so the current value is copied, merged from the sub-message,
 				// and always written back. There is no null check here, unlike the reference-typed
 				// fields.
-				UnityEngine.Color result7 = ___instance.FlagColor;
+				UnityEngine.Color result7 = obj.FlagColor;
 				SubItemToken token4 = ProtoReader.StartSubItem(reader);
 				result7 = Read(result7, reader);
 				ProtoReader.EndSubItem(token4, reader);
-				___instance.FlagColor = result7;
+				obj.FlagColor = result7;
 				break;
 			}
 			case 12:
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.QueueRequirement = reader.ReadInt32();
+				obj.QueueRequirement = reader.ReadInt32();
 				break;
 			// Unknown field numbers are skipped, so records carrying newer fields still load. The
 			// instance is still created so the result is non-null.
 			default:
-				if (___instance == null)
+				if (obj == null)
 				{
 					TrapData created = new TrapData();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
 				reader.SkipField();
 				break;
 			}
 		}
-		if (___instance == null)
+		if (obj == null)
 		{
 			TrapData created = new TrapData();
 			ProtoReader.NoteObject(created, reader);
-			___instance = created;
+			obj = created;
 		}
-		return ___instance;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes each non-null arrow as a length-prefixed sub-message under field 1. Null entries are
 	/// dropped, so a read-back array can be shorter than the written one and its indices can shift.
 	/// </summary>
-	private static void Write(ArrowDatabase ___instance, ProtoWriter writer)
+	private static void Write(ArrowDatabase obj, ProtoWriter writer)
 	{
 		// Only the exact ArrowDatabase type is accepted. A derived instance throws rather than
 		// being written with the base layout.
-		if (___instance.GetType() != typeof(ArrowDatabase))
+		if (obj.GetType() != typeof(ArrowDatabase))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ArrowDatabase), ___instance.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ArrowDatabase), obj.GetType());
 		}
-		ArrowData[] arrows = ___instance.Arrows;
+		ArrowData[] arrows = obj.Arrows;
 		if (arrows != null)
 		{
 			ArrowData[] array = arrows;
@@ -408,7 +408,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// Reads an ArrowDatabase. Consecutive field-1 entries are collected together, and any existing
 	/// Arrows array is kept with the new entries appended after it.
 	/// </summary>
-	private static ArrowDatabase Read(ArrowDatabase ___instance, ProtoReader reader)
+	private static ArrowDatabase Read(ArrowDatabase obj, ProtoReader reader)
 	{
 		while (true)
 		{
@@ -420,23 +420,23 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch (num)
 			{
 			default:
-				if (___instance == null)
+				if (obj == null)
 				{
 					ArrowDatabase created = new ArrowDatabase();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
 				reader.SkipField();
 				break;
 			case 1:
 			{
-				if (___instance == null)
+				if (obj == null)
 				{
 					ArrowDatabase created = new ArrowDatabase();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				ArrowData[] existing = ___instance.Arrows;
+				ArrowData[] existing = obj.Arrows;
 				List<ArrowData> items = new List<ArrowData>();
 				int num2 = reader.FieldNumber;
 				do
@@ -463,19 +463,19 @@ public sealed partial class ProtoSerializer : TypeModel
 				merged = merged;
 				if (merged != null)
 				{
-					___instance.Arrows = merged;
+					obj.Arrows = merged;
 				}
 				break;
 			}
 			}
 		}
-		if (___instance == null)
+		if (obj == null)
 		{
 			ArrowDatabase created = new ArrowDatabase();
 			ProtoReader.NoteObject(created, reader);
-			___instance = created;
+			obj = created;
 		}
-		return ___instance;
+		return obj;
 	}
 
 	/// <summary>
@@ -483,33 +483,33 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// absent field leaves the target's current value untouched, which is false only for a freshly
 	/// constructed Bow.
 	/// </summary>
-	private static void Write(Bow ___instance, ProtoWriter writer)
+	private static void Write(Bow obj, ProtoWriter writer)
 	{
-		if (___instance.GetType() != typeof(Bow))
+		if (obj.GetType() != typeof(Bow))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Bow), ___instance.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Bow), obj.GetType());
 		}
-		if (___instance.Equipped)
+		if (obj.Equipped)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(___instance.Equipped, writer);
+			ProtoWriter.WriteBoolean(obj.Equipped, writer);
 		}
-		if (___instance.Bought)
+		if (obj.Bought)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(___instance.Bought, writer);
+			ProtoWriter.WriteBoolean(obj.Bought, writer);
 		}
-		if (___instance.Seen)
+		if (obj.Seen)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(___instance.Seen, writer);
+			ProtoWriter.WriteBoolean(obj.Seen, writer);
 		}
 	}
 
 	/// <summary>
 	/// Reads a Bow. The default case being placed before cases 2 and 3 has no effect on matching.
 	/// </summary>
-	private static Bow Read(Bow ___instance, ProtoReader reader)
+	private static Bow Read(Bow obj, ProtoReader reader)
 	{
 		while (true)
 		{
@@ -521,88 +521,88 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch (num)
 			{
 			case 1:
-				if (___instance == null)
+				if (obj == null)
 				{
 					Bow created = new Bow();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.Equipped = reader.ReadBoolean();
+				obj.Equipped = reader.ReadBoolean();
 				break;
 			default:
-				if (___instance == null)
+				if (obj == null)
 				{
 					Bow created = new Bow();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
 				reader.SkipField();
 				break;
 			case 2:
-				if (___instance == null)
+				if (obj == null)
 				{
 					Bow created = new Bow();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.Bought = reader.ReadBoolean();
+				obj.Bought = reader.ReadBoolean();
 				break;
 			case 3:
-				if (___instance == null)
+				if (obj == null)
 				{
 					Bow created = new Bow();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.Seen = reader.ReadBoolean();
+				obj.Seen = reader.ReadBoolean();
 				break;
 			}
 		}
-		if (___instance == null)
+		if (obj == null)
 		{
 			Bow created = new Bow();
 			ProtoReader.NoteObject(created, reader);
-			___instance = created;
+			obj = created;
 		}
-		return ___instance;
+		return obj;
 	}
 
 	/// <summary>
 	/// Zero and false values are omitted to keep the record compact. The same rule applies as for
 	/// Bow: reading into an existing instance keeps its old value for any omitted field.
 	/// </summary>
-	private static void Write(SpecialArrow ___instance, ProtoWriter writer)
+	private static void Write(SpecialArrow obj, ProtoWriter writer)
 	{
-		if (___instance.GetType() != typeof(SpecialArrow))
+		if (obj.GetType() != typeof(SpecialArrow))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SpecialArrow), ___instance.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SpecialArrow), obj.GetType());
 		}
-		if (___instance.InternalType != 0)
+		if (obj.InternalType != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.InternalType, writer);
+			ProtoWriter.WriteInt32(obj.InternalType, writer);
 		}
-		if (___instance.Quantity != 0)
+		if (obj.Quantity != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.Quantity, writer);
+			ProtoWriter.WriteInt32(obj.Quantity, writer);
 		}
-		if (___instance.Seen)
+		if (obj.Seen)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(___instance.Seen, writer);
+			ProtoWriter.WriteBoolean(obj.Seen, writer);
 		}
 		// EndTick and Duration use field numbers 1001 and 1002. These must stay unchanged and
 		// distinct from 1 to 3 for saved records to keep reading back correctly.
-		if (___instance.EndTick != 0L)
+		if (obj.EndTick != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(1001, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(___instance.EndTick, writer);
+			ProtoWriter.WriteInt64(obj.EndTick, writer);
 		}
-		if (___instance.Duration != 0L)
+		if (obj.Duration != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(1002, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(___instance.Duration, writer);
+			ProtoWriter.WriteInt64(obj.Duration, writer);
 		}
 	}
 
@@ -610,7 +610,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// Reads a SpecialArrow. Each scalar field simply overwrites the current value, and the last
 	/// occurrence wins if a field repeats.
 	/// </summary>
-	private static SpecialArrow Read(SpecialArrow ___instance, ProtoReader reader)
+	private static SpecialArrow Read(SpecialArrow obj, ProtoReader reader)
 	{
 		while (true)
 		{
@@ -622,81 +622,81 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch (num)
 			{
 			case 1:
-				if (___instance == null)
+				if (obj == null)
 				{
 					SpecialArrow created = new SpecialArrow();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.InternalType = reader.ReadInt32();
+				obj.InternalType = reader.ReadInt32();
 				break;
 			case 2:
-				if (___instance == null)
+				if (obj == null)
 				{
 					SpecialArrow created = new SpecialArrow();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.Quantity = reader.ReadInt32();
+				obj.Quantity = reader.ReadInt32();
 				break;
 			case 3:
-				if (___instance == null)
+				if (obj == null)
 				{
 					SpecialArrow created = new SpecialArrow();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.Seen = reader.ReadBoolean();
+				obj.Seen = reader.ReadBoolean();
 				break;
 			case 1001:
-				if (___instance == null)
+				if (obj == null)
 				{
 					SpecialArrow created = new SpecialArrow();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.EndTick = reader.ReadInt64();
+				obj.EndTick = reader.ReadInt64();
 				break;
 			case 1002:
-				if (___instance == null)
+				if (obj == null)
 				{
 					SpecialArrow created = new SpecialArrow();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
-				___instance.Duration = reader.ReadInt64();
+				obj.Duration = reader.ReadInt64();
 				break;
 			default:
-				if (___instance == null)
+				if (obj == null)
 				{
 					SpecialArrow created = new SpecialArrow();
 					ProtoReader.NoteObject(created, reader);
-					___instance = created;
+					obj = created;
 				}
 				reader.SkipField();
 				break;
 			}
 		}
-		if (___instance == null)
+		if (obj == null)
 		{
 			SpecialArrow created = new SpecialArrow();
 			ProtoReader.NoteObject(created, reader);
-			___instance = created;
+			obj = created;
 		}
-		return ___instance;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes EnemyData in ascending field order. Fields equal to zero, false or null are omitted,
 	/// except Color, which is always written.
 	/// </summary>
-	private static void Write(EnemyData ___instance, ProtoWriter writer)
+	private static void Write(EnemyData obj, ProtoWriter writer)
 	{
-		if (___instance.GetType() != typeof(EnemyData))
+		if (obj.GetType() != typeof(EnemyData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(EnemyData), ___instance.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(EnemyData), obj.GetType());
 		}
-		EditorFileReference reference = ___instance.Reference;
+		EditorFileReference reference = obj.Reference;
 		if (reference != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -705,47 +705,47 @@ public sealed partial class ProtoSerializer : TypeModel
 			Write(reference, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		if (___instance.UnlockOrder != 0)
+		if (obj.UnlockOrder != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.UnlockOrder, writer);
+			ProtoWriter.WriteInt32(obj.UnlockOrder, writer);
 		}
-		if (___instance.OverridePath != 0)
+		if (obj.OverridePath != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.OverridePath, writer);
+			ProtoWriter.WriteInt32(obj.OverridePath, writer);
 		}
-		if (___instance.MaxNumberOnScreen != 0)
+		if (obj.MaxNumberOnScreen != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.MaxNumberOnScreen, writer);
+			ProtoWriter.WriteInt32(obj.MaxNumberOnScreen, writer);
 		}
-		if (___instance.RestrictPaths)
+		if (obj.RestrictPaths)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(___instance.RestrictPaths, writer);
+			ProtoWriter.WriteBoolean(obj.RestrictPaths, writer);
 		}
-		if (___instance.RestrictSpawn)
+		if (obj.RestrictSpawn)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(___instance.RestrictSpawn, writer);
+			ProtoWriter.WriteBoolean(obj.RestrictSpawn, writer);
 		}
-		if (___instance.RestrictUniqueSpawn)
+		if (obj.RestrictUniqueSpawn)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(___instance.RestrictUniqueSpawn, writer);
+			ProtoWriter.WriteBoolean(obj.RestrictUniqueSpawn, writer);
 		}
-		if (___instance.Unique)
+		if (obj.Unique)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(___instance.Unique, writer);
+			ProtoWriter.WriteBoolean(obj.Unique, writer);
 		}
-		if (___instance.Throwing)
+		if (obj.Throwing)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(___instance.Throwing, writer);
+			ProtoWriter.WriteBoolean(obj.Throwing, writer);
 		}
-		LevelReward reward = ___instance.Reward;
+		LevelReward reward = obj.Reward;
 		if (reward != null)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
@@ -753,113 +753,113 @@ public sealed partial class ProtoSerializer : TypeModel
 			Write(reward, writer);
 			ProtoWriter.EndSubItem(token2, writer);
 		}
-		if (___instance.KillTypeInternal != 0)
+		if (obj.KillTypeInternal != 0)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.KillTypeInternal, writer);
+			ProtoWriter.WriteInt32(obj.KillTypeInternal, writer);
 		}
 		// Color is a struct and has no null or default check, so field 12 is written even when all
 		// of its components are zero.
-		UnityEngine.Color color = ___instance.Color;
+		UnityEngine.Color color = obj.Color;
 		ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
 		// Null is passed as the tracked object because a struct value has no identity to record.
 		SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
 		Write(color, writer);
 		ProtoWriter.EndSubItem(token3, writer);
-		if (___instance.HP != 0)
+		if (obj.HP != 0)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.HP, writer);
+			ProtoWriter.WriteInt32(obj.HP, writer);
 		}
-		if (___instance.HeadDMG != 0)
+		if (obj.HeadDMG != 0)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.HeadDMG, writer);
+			ProtoWriter.WriteInt32(obj.HeadDMG, writer);
 		}
-		if (___instance.ChestDMG != 0)
+		if (obj.ChestDMG != 0)
 		{
 			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.ChestDMG, writer);
+			ProtoWriter.WriteInt32(obj.ChestDMG, writer);
 		}
-		if (___instance.LegDMG != 0)
+		if (obj.LegDMG != 0)
 		{
 			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.LegDMG, writer);
+			ProtoWriter.WriteInt32(obj.LegDMG, writer);
 		}
-		if (___instance.HeadShieldHP != 0)
+		if (obj.HeadShieldHP != 0)
 		{
 			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.HeadShieldHP, writer);
+			ProtoWriter.WriteInt32(obj.HeadShieldHP, writer);
 		}
-		if (___instance.HeadShieldDMG != 0)
+		if (obj.HeadShieldDMG != 0)
 		{
 			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.HeadShieldDMG, writer);
+			ProtoWriter.WriteInt32(obj.HeadShieldDMG, writer);
 		}
-		if (___instance.ChestShieldHP != 0)
+		if (obj.ChestShieldHP != 0)
 		{
 			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.ChestShieldHP, writer);
+			ProtoWriter.WriteInt32(obj.ChestShieldHP, writer);
 		}
-		if (___instance.ChestShieldDMG != 0)
+		if (obj.ChestShieldDMG != 0)
 		{
 			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.ChestShieldDMG, writer);
+			ProtoWriter.WriteInt32(obj.ChestShieldDMG, writer);
 		}
-		if (___instance.ShieldHP != 0)
+		if (obj.ShieldHP != 0)
 		{
 			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.ShieldHP, writer);
+			ProtoWriter.WriteInt32(obj.ShieldHP, writer);
 		}
-		if (___instance.ShieldDMG != 0)
+		if (obj.ShieldDMG != 0)
 		{
 			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(___instance.ShieldDMG, writer);
+			ProtoWriter.WriteInt32(obj.ShieldDMG, writer);
 		}
 		// Float fields use Fixed32 and are compared to exactly 0f. A negative zero also compares
 		// equal and is omitted.
-		if (___instance.StunDuration != 0f)
+		if (obj.StunDuration != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(23, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(___instance.StunDuration, writer);
+			ProtoWriter.WriteSingle(obj.StunDuration, writer);
 		}
-		if (___instance.FlySpeed != 0f)
+		if (obj.FlySpeed != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(24, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(___instance.FlySpeed, writer);
+			ProtoWriter.WriteSingle(obj.FlySpeed, writer);
 		}
-		if (___instance.RunSpeed != 0f)
+		if (obj.RunSpeed != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(25, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(___instance.RunSpeed, writer);
+			ProtoWriter.WriteSingle(obj.RunSpeed, writer);
 		}
-		if (___instance.InjuredSpeed != 0f)
+		if (obj.InjuredSpeed != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(26, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(___instance.InjuredSpeed, writer);
+			ProtoWriter.WriteSingle(obj.InjuredSpeed, writer);
 		}
-		if (___instance.WalkSpeed != 0f)
+		if (obj.WalkSpeed != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(27, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(___instance.WalkSpeed, writer);
+			ProtoWriter.WriteSingle(obj.WalkSpeed, writer);
 		}
-		if (___instance.ElectricSpeed != 0f)
+		if (obj.ElectricSpeed != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(28, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(___instance.ElectricSpeed, writer);
+			ProtoWriter.WriteSingle(obj.ElectricSpeed, writer);
 		}
-		if (___instance.TimeLow != 0f)
+		if (obj.TimeLow != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(29, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(___instance.TimeLow, writer);
+			ProtoWriter.WriteSingle(obj.TimeLow, writer);
 		}
-		if (___instance.TimeHigh != 0f)
+		if (obj.TimeHigh != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(30, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(___instance.TimeHigh, writer);
+			ProtoWriter.WriteSingle(obj.TimeHigh, writer);
 		}
 		// A null path is omitted. An empty string is non-null and is still written as field 31.
-		string resourcePath = ___instance.ResourcePath;
+		string resourcePath = obj.ResourcePath;
 		if (resourcePath != null)
 		{
 			ProtoWriter.WriteFieldHeader(31, WireType.String, writer);
