@@ -332,31 +332,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Only the listed numeric values can be written. Any other value, including 6 and 7,
             // throws instead of writing an unknown number.
-            switch ((int)enemyType) {
+            switch (enemyType) {
                 // -1 is written as an int32 varint. Under protobuf encoding, that takes ten bytes
                 // on the wire.
-                case -1:
+                case WireType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
                     break;
-                case 0:
+                case WireType.Variant:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case 1:
+                case WireType.Fixed64:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case 2:
+                case WireType.String:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case 3:
+                case WireType.StartGroup:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case 4:
+                case WireType.EndGroup:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case 5:
+                case WireType.Fixed32:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case 8:
+                case WireType.SignedVariant:
                     ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 default:
