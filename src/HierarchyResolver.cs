@@ -200,14 +200,7 @@ public static class HierarchyResolver
 
 			foreach (var res in results)
 			{
-				if (singleType == typeof(Transform))
-				{
-					newList.Add((Transform) res);
-				}
-				else
-				{
-					newList.Add(res);
-				}
+				newList.Add(res);
 			}
 
 			if (field.FieldType.IsArray)

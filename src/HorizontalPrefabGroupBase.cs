@@ -53,7 +53,7 @@ public class HorizontalPrefabGroupBase<T> : MonoBehaviour where T : Component
 			{
 				if (Container.Count == i)
 				{
-					var t = (GameObject.Instantiate(Prefab) as GameObject).GetComponent<T>();
+					var t = GameObject.Instantiate(Prefab).GetComponent<T>();
 					t.transform.localPosition = Prefab.transform.localPosition;
 					// The false argument keeps local values, so the clone gets the prefab's local
 					// offset.

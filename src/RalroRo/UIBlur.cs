@@ -69,7 +69,7 @@ namespace RalroRo
         {
             // Grows by one on each call, so the first call uses offset 0 and the second uses 1,
             // which widens the later passes.
-            float offset = (IterationOffset) * 1f;
+            float offset = IterationOffset;
             blurMaterial.SetVector(ShaderCommon.PARAMETER_ID, new Vector4(blurSize, -blurSize, 0.0f, 0.0f));
 
             int width = Screen.width;
